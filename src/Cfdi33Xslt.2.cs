@@ -1,0 +1,839 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "2.0.0.0")]
+public static partial class Cfdi33Xslt {
+    
+    private static void ComprobanteTemplate(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator t4comprobanteE41) {
+        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42ContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42AttributeContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term1t1 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term2t2 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term3t3 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42impuestos36333240ContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42impuestos333240AttributeContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term4t4 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term5t5 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term6t6 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term7t7 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator t4conceptosE42term8t8 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        t4conceptosE42ContentIterator.Create(t4comprobanteE41, runtime.GetAtomizedName(314), runtime.GetAtomizedName(368));
+        while (t4conceptosE42ContentIterator.MoveNext()) {
+            t4conceptosE42AttributeContentIterator.Create(t4conceptosE42ContentIterator.Current, runtime.GetAtomizedName(313), runtime.GetAtomizedName(368));
+            while (t4conceptosE42AttributeContentIterator.MoveNext()) {
+                System.Xml.Xsl.Runtime.XmlQueryRuntime term1Runtime = runtime;
+                t4conceptosE42term1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term1);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term1Sequence = t4conceptosE42term1;
+                t4conceptosE42term1t1 = SyncToNavigator(t4conceptosE42term1t1, t4conceptosE42AttributeContentIterator.Current);
+                if (t4conceptosE42term1t1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+                    term1Sequence.AddClone(t4conceptosE42term1t1);
+                    term1Sequence = t4conceptosE42term1;
+                }
+                b(term1Runtime, t4conceptosE42term1);
+                System.Xml.Xsl.Runtime.XmlQueryRuntime term2Runtime = runtime;
+                t4conceptosE42term2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term2);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term2Sequence = t4conceptosE42term2;
+                t4conceptosE42term2t2 = SyncToNavigator(t4conceptosE42term2t2, t4conceptosE42AttributeContentIterator.Current);
+                if (t4conceptosE42term2t2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                    term2Sequence.AddClone(t4conceptosE42term2t2);
+                    term2Sequence = t4conceptosE42term2;
+                }
+                b(term2Runtime, t4conceptosE42term2);
+            }
+        }
+        System.Xml.Xsl.Runtime.XmlQueryRuntime term3Runtime = runtime;
+        t4conceptosE42term3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term3Sequence = t4conceptosE42term3;
+        t4conceptosE42term3t3 = SyncToNavigator(t4conceptosE42term3t3, t4comprobanteE41);
+        if (t4conceptosE42term3t3.MoveToAttribute(runtime.GetAtomizedName(127), runtime.GetAtomizedName(1))) {
+            term3Sequence.AddClone(t4conceptosE42term3t3);
+            term3Sequence = t4conceptosE42term3;
+        }
+        c(term3Runtime, t4conceptosE42term3);
+        t4conceptosE42impuestos36333240ContentIterator.Create(t4comprobanteE41, runtime.GetAtomizedName(22), runtime.GetAtomizedName(368));
+        while (t4conceptosE42impuestos36333240ContentIterator.MoveNext()) {
+            t4conceptosE42impuestos333240AttributeContentIterator.Create(t4conceptosE42impuestos36333240ContentIterator.Current, runtime.GetAtomizedName(9), runtime.GetAtomizedName(368));
+            while (t4conceptosE42impuestos333240AttributeContentIterator.MoveNext()) {
+                System.Xml.Xsl.Runtime.XmlQueryRuntime term4Runtime = runtime;
+                t4conceptosE42term4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term4);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term4Sequence = t4conceptosE42term4;
+                t4conceptosE42term4t4 = SyncToNavigator(t4conceptosE42term4t4, t4conceptosE42impuestos333240AttributeContentIterator.Current);
+                if (t4conceptosE42term4t4.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+                    term4Sequence.AddClone(t4conceptosE42term4t4);
+                    term4Sequence = t4conceptosE42term4;
+                }
+                b(term4Runtime, t4conceptosE42term4);
+                System.Xml.Xsl.Runtime.XmlQueryRuntime term5Runtime = runtime;
+                t4conceptosE42term5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term5);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term5Sequence = t4conceptosE42term5;
+                t4conceptosE42term5t5 = SyncToNavigator(t4conceptosE42term5t5, t4conceptosE42impuestos333240AttributeContentIterator.Current);
+                if (t4conceptosE42term5t5.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1))) {
+                    term5Sequence.AddClone(t4conceptosE42term5t5);
+                    term5Sequence = t4conceptosE42term5;
+                }
+                b(term5Runtime, t4conceptosE42term5);
+                System.Xml.Xsl.Runtime.XmlQueryRuntime term6Runtime = runtime;
+                t4conceptosE42term6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term6);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term6Sequence = t4conceptosE42term6;
+                t4conceptosE42term6t6 = SyncToNavigator(t4conceptosE42term6t6, t4conceptosE42impuestos333240AttributeContentIterator.Current);
+                if (t4conceptosE42term6t6.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1))) {
+                    term6Sequence.AddClone(t4conceptosE42term6t6);
+                    term6Sequence = t4conceptosE42term6;
+                }
+                b(term6Runtime, t4conceptosE42term6);
+                System.Xml.Xsl.Runtime.XmlQueryRuntime term7Runtime = runtime;
+                t4conceptosE42term7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term7);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term7Sequence = t4conceptosE42term7;
+                t4conceptosE42term7t7 = SyncToNavigator(t4conceptosE42term7t7, t4conceptosE42impuestos333240AttributeContentIterator.Current);
+                if (t4conceptosE42term7t7.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                    term7Sequence.AddClone(t4conceptosE42term7t7);
+                    term7Sequence = t4conceptosE42term7;
+                }
+                b(term7Runtime, t4conceptosE42term7);
+            }
+        }
+        System.Xml.Xsl.Runtime.XmlQueryRuntime term8Runtime = runtime;
+        t4conceptosE42term8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term8);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term8Sequence = t4conceptosE42term8;
+        t4conceptosE42term8t8 = SyncToNavigator(t4conceptosE42term8t8, t4comprobanteE41);
+        if (t4conceptosE42term8t8.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1))) {
+            term8Sequence.AddClone(t4conceptosE42term8t8);
+            term8Sequence = t4conceptosE42term8;
+        }
+        c(term8Runtime, t4conceptosE42term8);
+    }
+    
+    private static void ApplyTemplates(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator node) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        int id;
+        if ((node.NodeType == System.Xml.XPath.XPathNodeType.Element)) {
+            if (runtime.IsQNameEqual(node, 342, 368)) {
+                id = 113;
+            }
+            else if (runtime.IsQNameEqual(node, 380, 368)) {
+                id = 112;
+            }
+            else if (runtime.IsQNameEqual(node, 391, 368)) {
+                id = 111;
+            }
+            else if (runtime.IsQNameEqual(node, 390, 368)) {
+                id = 110;
+            }
+            else if (runtime.IsQNameEqual(node, 312, 368)) {
+                id = 109;
+            }
+            else if (runtime.IsQNameEqual(node, 229, 368)) {
+                id = 108;
+            }
+            else if (runtime.IsQNameEqual(node, 108, 368)) {
+                id = 107;
+            }
+            else if (runtime.IsQNameEqual(node, 6, 368)) {
+                id = 106;
+            }
+            else if (runtime.IsQNameEqual(node, 67, 368)) {
+                id = 105;
+            }
+            else if (runtime.IsQNameEqual(node, 65, 368)) {
+                id = 104;
+            }
+            else if (runtime.IsQNameEqual(node, 379, 368)) {
+                id = 103;
+            }
+            else if (runtime.IsQNameEqual(node, 367, 368)) {
+                id = 102;
+            }
+            else if (runtime.IsQNameEqual(node, 394, 356)) {
+                id = 101;
+            }
+            else if (runtime.IsQNameEqual(node, 9, 326)) {
+                id = 100;
+            }
+            else if (runtime.IsQNameEqual(node, 313, 326)) {
+                id = 99;
+            }
+            else if (runtime.IsQNameEqual(node, 22, 326)) {
+                id = 98;
+            }
+            else if (runtime.IsQNameEqual(node, 314, 326)) {
+                id = 97;
+            }
+            else if (runtime.IsQNameEqual(node, 342, 326)) {
+                id = 96;
+            }
+            else if (runtime.IsQNameEqual(node, 341, 326)) {
+                id = 95;
+            }
+            else if (runtime.IsQNameEqual(node, 325, 326)) {
+                id = 94;
+            }
+            else if (runtime.IsQNameEqual(node, 395, 326)) {
+                id = 93;
+            }
+            else if (runtime.IsQNameEqual(node, 310, 311)) {
+                id = 92;
+            }
+            else if (runtime.IsQNameEqual(node, 312, 311)) {
+                id = 91;
+            }
+            else if (runtime.IsQNameEqual(node, 229, 311)) {
+                id = 90;
+            }
+            else if (runtime.IsQNameEqual(node, 9, 311)) {
+                id = 89;
+            }
+            else if (runtime.IsQNameEqual(node, 313, 311)) {
+                id = 88;
+            }
+            else if (runtime.IsQNameEqual(node, 396, 311)) {
+                id = 87;
+            }
+            else if (runtime.IsQNameEqual(node, 229, 309)) {
+                id = 86;
+            }
+            else if (runtime.IsQNameEqual(node, 397, 309)) {
+                id = 85;
+            }
+            else if (runtime.IsQNameEqual(node, 398, 399)) {
+                id = 84;
+            }
+            else if (runtime.IsQNameEqual(node, 303, 300)) {
+                id = 83;
+            }
+            else if (runtime.IsQNameEqual(node, 299, 300)) {
+                id = 82;
+            }
+            else if (runtime.IsQNameEqual(node, 400, 300)) {
+                id = 81;
+            }
+            else if (runtime.IsQNameEqual(node, 293, 278)) {
+                id = 80;
+            }
+            else if (runtime.IsQNameEqual(node, 285, 278)) {
+                id = 79;
+            }
+            else if (runtime.IsQNameEqual(node, 282, 278)) {
+                id = 78;
+            }
+            else if (runtime.IsQNameEqual(node, 281, 278)) {
+                id = 77;
+            }
+            else if (runtime.IsQNameEqual(node, 280, 278)) {
+                id = 76;
+            }
+            else if (runtime.IsQNameEqual(node, 67, 278)) {
+                id = 75;
+            }
+            else if (runtime.IsQNameEqual(node, 279, 278)) {
+                id = 74;
+            }
+            else if (runtime.IsQNameEqual(node, 65, 278)) {
+                id = 73;
+            }
+            else if (runtime.IsQNameEqual(node, 401, 278)) {
+                id = 72;
+            }
+            else if (runtime.IsQNameEqual(node, 402, 403)) {
+                id = 71;
+            }
+            else if (runtime.IsQNameEqual(node, 229, 260)) {
+                id = 70;
+            }
+            else if (runtime.IsQNameEqual(node, 259, 260)) {
+                id = 69;
+            }
+            else if (runtime.IsQNameEqual(node, 404, 260)) {
+                id = 68;
+            }
+            else if (runtime.IsQNameEqual(node, 242, 237)) {
+                id = 67;
+            }
+            else if (runtime.IsQNameEqual(node, 241, 237)) {
+                id = 66;
+            }
+            else if (runtime.IsQNameEqual(node, 240, 237)) {
+                id = 65;
+            }
+            else if (runtime.IsQNameEqual(node, 238, 237)) {
+                id = 64;
+            }
+            else if (runtime.IsQNameEqual(node, 236, 237)) {
+                id = 63;
+            }
+            else if (runtime.IsQNameEqual(node, 405, 237)) {
+                id = 62;
+            }
+            else if (runtime.IsQNameEqual(node, 233, 234)) {
+                id = 61;
+            }
+            else if (runtime.IsQNameEqual(node, 406, 234)) {
+                id = 60;
+            }
+            else if (runtime.IsQNameEqual(node, 229, 218)) {
+                id = 59;
+            }
+            else if (runtime.IsQNameEqual(node, 217, 218)) {
+                id = 58;
+            }
+            else if (runtime.IsQNameEqual(node, 216, 179)) {
+                id = 57;
+            }
+            else if (runtime.IsQNameEqual(node, 215, 179)) {
+                id = 56;
+            }
+            else if (runtime.IsQNameEqual(node, 214, 179)) {
+                id = 55;
+            }
+            else if (runtime.IsQNameEqual(node, 183, 179)) {
+                id = 54;
+            }
+            else if (runtime.IsQNameEqual(node, 212, 179)) {
+                id = 53;
+            }
+            else if (runtime.IsQNameEqual(node, 207, 179)) {
+                id = 52;
+            }
+            else if (runtime.IsQNameEqual(node, 206, 179)) {
+                id = 51;
+            }
+            else if (runtime.IsQNameEqual(node, 182, 179)) {
+                id = 50;
+            }
+            else if (runtime.IsQNameEqual(node, 181, 179)) {
+                id = 49;
+            }
+            else if (runtime.IsQNameEqual(node, 180, 179)) {
+                id = 48;
+            }
+            else if (runtime.IsQNameEqual(node, 184, 179)) {
+                id = 47;
+            }
+            else if (runtime.IsQNameEqual(node, 178, 179)) {
+                id = 46;
+            }
+            else if (runtime.IsQNameEqual(node, 407, 179)) {
+                id = 45;
+            }
+            else if (runtime.IsQNameEqual(node, 175, 167)) {
+                id = 44;
+            }
+            else if (runtime.IsQNameEqual(node, 174, 167)) {
+                id = 43;
+            }
+            else if (runtime.IsQNameEqual(node, 168, 167)) {
+                id = 42;
+            }
+            else if (runtime.IsQNameEqual(node, 6, 167)) {
+                id = 41;
+            }
+            else if (runtime.IsQNameEqual(node, 408, 167)) {
+                id = 40;
+            }
+            else if (runtime.IsQNameEqual(node, 108, 158)) {
+                id = 39;
+            }
+            else if (runtime.IsQNameEqual(node, 6, 158)) {
+                id = 38;
+            }
+            else if (runtime.IsQNameEqual(node, 409, 158)) {
+                id = 37;
+            }
+            else if (runtime.IsQNameEqual(node, 153, 151)) {
+                id = 36;
+            }
+            else if (runtime.IsQNameEqual(node, 150, 151)) {
+                id = 35;
+            }
+            else if (runtime.IsQNameEqual(node, 410, 151)) {
+                id = 34;
+            }
+            else if (runtime.IsQNameEqual(node, 411, 412)) {
+                id = 33;
+            }
+            else if (runtime.IsQNameEqual(node, 413, 414)) {
+                id = 32;
+            }
+            else if (runtime.IsQNameEqual(node, 138, 66)) {
+                id = 31;
+            }
+            else if (runtime.IsQNameEqual(node, 71, 66)) {
+                id = 30;
+            }
+            else if (runtime.IsQNameEqual(node, 133, 66)) {
+                id = 29;
+            }
+            else if (runtime.IsQNameEqual(node, 132, 66)) {
+                id = 28;
+            }
+            else if (runtime.IsQNameEqual(node, 130, 66)) {
+                id = 27;
+            }
+            else if (runtime.IsQNameEqual(node, 70, 66)) {
+                id = 26;
+            }
+            else if (runtime.IsQNameEqual(node, 128, 66)) {
+                id = 25;
+            }
+            else if (runtime.IsQNameEqual(node, 69, 66)) {
+                id = 24;
+            }
+            else if (runtime.IsQNameEqual(node, 105, 66)) {
+                id = 23;
+            }
+            else if (runtime.IsQNameEqual(node, 104, 66)) {
+                id = 22;
+            }
+            else if (runtime.IsQNameEqual(node, 112, 66)) {
+                id = 21;
+            }
+            else if (runtime.IsQNameEqual(node, 111, 66)) {
+                id = 20;
+            }
+            else if (runtime.IsQNameEqual(node, 103, 66)) {
+                id = 19;
+            }
+            else if (runtime.IsQNameEqual(node, 68, 66)) {
+                id = 18;
+            }
+            else if (runtime.IsQNameEqual(node, 95, 66)) {
+                id = 17;
+            }
+            else if (runtime.IsQNameEqual(node, 67, 66)) {
+                id = 16;
+            }
+            else if (runtime.IsQNameEqual(node, 75, 66)) {
+                id = 15;
+            }
+            else if (runtime.IsQNameEqual(node, 65, 66)) {
+                id = 14;
+            }
+            else if (runtime.IsQNameEqual(node, 415, 66)) {
+                id = 13;
+            }
+            else if (runtime.IsQNameEqual(node, 49, 50)) {
+                id = 12;
+            }
+            else if (runtime.IsQNameEqual(node, 416, 50)) {
+                id = 11;
+            }
+            else if (runtime.IsQNameEqual(node, 417, 418)) {
+                id = 10;
+            }
+            else if (runtime.IsQNameEqual(node, 39, 40)) {
+                id = 9;
+            }
+            else if (runtime.IsQNameEqual(node, 419, 40)) {
+                id = 8;
+            }
+            else if (runtime.IsQNameEqual(node, 420, 33)) {
+                id = 7;
+            }
+            else if (runtime.IsQNameEqual(node, 421, 422)) {
+                id = 6;
+            }
+            else if (runtime.IsQNameEqual(node, 423, 424)) {
+                id = 5;
+            }
+            else if (runtime.IsQNameEqual(node, 9, 7)) {
+                id = 4;
+            }
+            else if (runtime.IsQNameEqual(node, 8, 7)) {
+                id = 3;
+            }
+            else if (runtime.IsQNameEqual(node, 22, 7)) {
+                id = 2;
+            }
+            else if (runtime.IsQNameEqual(node, 6, 7)) {
+                id = 1;
+            }
+            else if (runtime.IsQNameEqual(node, 425, 7)) {
+                id = 0;
+            }
+            else {
+                id = -1;
+            }
+        }
+        else {
+            if ((node.NodeType == System.Xml.XPath.XPathNodeType.Root)) {
+                id = 115;
+            }
+            else {
+                id = -1;
+            }
+        }
+        System.Xml.Xsl.Runtime.ContentIterator selectIter = default(System.Xml.Xsl.Runtime.ContentIterator);
+        switch (id) {
+            case 0:
+                e(runtime, node);
+                return;
+            case 1:
+                f(runtime, node);
+                return;
+            case 2:
+                g(runtime, node);
+                return;
+            case 3:
+                h(runtime, node);
+                return;
+            case 4:
+                i(runtime, node);
+                return;
+            case 5:
+                j(runtime, node);
+                return;
+            case 6:
+                k(runtime, node);
+                return;
+            case 7:
+                l(runtime, node);
+                return;
+            case 8:
+                m(runtime, node);
+                return;
+            case 9:
+                n(runtime, node);
+                return;
+            case 10:
+                o(runtime, node);
+                return;
+            case 11:
+                p(runtime, node);
+                return;
+            case 12:
+                q(runtime, node);
+                return;
+            case 13:
+                r(runtime, node);
+                return;
+            case 14:
+                t(runtime, node);
+                return;
+            case 15:
+                u(runtime, node);
+                return;
+            case 16:
+                v(runtime, node);
+                return;
+            case 17:
+                w(runtime, node);
+                return;
+            case 18:
+                x(runtime, node);
+                return;
+            case 19:
+                y(runtime, node);
+                return;
+            case 20:
+                z(runtime, node);
+                return;
+            case 21:
+                aa(runtime, node);
+                return;
+            case 22:
+                ab(runtime, node);
+                return;
+            case 23:
+                ac(runtime, node);
+                return;
+            case 24:
+                ad(runtime, node);
+                return;
+            case 25:
+                ae(runtime, node);
+                return;
+            case 26:
+                af(runtime, node);
+                return;
+            case 27:
+                ag(runtime, node);
+                return;
+            case 28:
+                ah(runtime, node);
+                return;
+            case 29:
+                ai(runtime, node);
+                return;
+            case 30:
+                aj(runtime, node);
+                return;
+            case 31:
+                ak(runtime, node);
+                return;
+            case 32:
+                al(runtime, node);
+                return;
+            case 33:
+                am(runtime, node);
+                return;
+            case 34:
+                an(runtime, node);
+                return;
+            case 35:
+                ao(runtime, node);
+                return;
+            case 36:
+                ap(runtime, node);
+                return;
+            case 37:
+                aq(runtime, node);
+                return;
+            case 38:
+                ar(runtime, node);
+                return;
+            case 39:
+                at(runtime, node);
+                return;
+            case 40:
+                au(runtime, node);
+                return;
+            case 41:
+                av(runtime, node);
+                return;
+            case 42:
+                aw(runtime, node);
+                return;
+            case 43:
+                ax(runtime, node);
+                return;
+            case 44:
+                ay(runtime, node);
+                return;
+            case 45:
+                az(runtime, node);
+                return;
+            case 46:
+                ba(runtime, node);
+                return;
+            case 47:
+                bb(runtime, node);
+                return;
+            case 48:
+                bc(runtime, node);
+                return;
+            case 49:
+                bd(runtime, node);
+                return;
+            case 50:
+                be(runtime, node);
+                return;
+            case 51:
+                bf(runtime, node);
+                return;
+            case 52:
+                bg(runtime, node);
+                return;
+            case 53:
+                bh(runtime, node);
+                return;
+            case 54:
+                bi(runtime, node);
+                return;
+            case 55:
+                bj(runtime, node);
+                return;
+            case 56:
+                bk(runtime, node);
+                return;
+            case 57:
+                bl(runtime, node);
+                return;
+            case 58:
+                bn(runtime, node);
+                return;
+            case 59:
+                bo(runtime, node);
+                return;
+            case 60:
+                bp(runtime, node);
+                return;
+            case 61:
+                bq(runtime, node);
+                return;
+            case 62:
+                br(runtime, node);
+                return;
+            case 63:
+                bs(runtime, node);
+                return;
+            case 64:
+                bt(runtime, node);
+                return;
+            case 65:
+                bu(runtime, node);
+                return;
+            case 66:
+                bv(runtime, node);
+                return;
+            case 67:
+                bw(runtime, node);
+                return;
+            case 68:
+                bx(runtime, node);
+                return;
+            case 69:
+                bz(runtime, node);
+                return;
+            case 70:
+                ca(runtime, node);
+                return;
+            case 71:
+                cb(runtime, node);
+                return;
+            case 72:
+                cc(runtime, node);
+                return;
+            case 73:
+                cd(runtime, node);
+                return;
+            case 74:
+                ce(runtime, node);
+                return;
+            case 75:
+                cf(runtime, node);
+                return;
+            case 76:
+                cg(runtime, node);
+                return;
+            case 77:
+                ch(runtime, node);
+                return;
+            case 78:
+                ci(runtime, node);
+                return;
+            case 79:
+                cj(runtime, node);
+                return;
+            case 80:
+                ck(runtime, node);
+                return;
+            case 81:
+                cl(runtime, node);
+                return;
+            case 82:
+                cm(runtime, node);
+                return;
+            case 83:
+                cn(runtime, node);
+                return;
+            case 84:
+                co(runtime, node);
+                return;
+            case 85:
+                cp(runtime, node);
+                return;
+            case 86:
+                cq(runtime, node);
+                return;
+            case 87:
+                cr(runtime, node);
+                return;
+            case 88:
+                cs(runtime, node);
+                return;
+            case 89:
+                ct(runtime, node);
+                return;
+            case 90:
+                cu(runtime, node);
+                return;
+            case 91:
+                cv(runtime, node);
+                return;
+            case 92:
+                cw(runtime, node);
+                return;
+            case 93:
+                cx(runtime, node);
+                return;
+            case 94:
+                cy(runtime, node);
+                return;
+            case 95:
+                cz(runtime, node);
+                return;
+            case 96:
+                da(runtime, node);
+                return;
+            case 97:
+                db(runtime, node);
+                return;
+            case 98:
+                dc(runtime, node);
+                return;
+            case 99:
+                dd(runtime, node);
+                return;
+            case 100:
+                de(runtime, node);
+                return;
+            case 101:
+                df(runtime, node);
+                return;
+            case 102:
+                dh(runtime, node);
+                return;
+            case 103:
+                di(runtime, node);
+                return;
+            case 104:
+                dj(runtime, node);
+                return;
+            case 105:
+                dk(runtime, node);
+                return;
+            case 106:
+                dl(runtime, node);
+                return;
+            case 107:
+                dm(runtime, node);
+                return;
+            case 108:
+                dn(runtime, node);
+                return;
+            case 109:
+                dp(runtime, node);
+                return;
+            case 110:
+                dq(runtime, node);
+                return;
+            case 111:
+                dr(runtime, node);
+                return;
+            case 112:
+                ds(runtime, node);
+                return;
+            case 113:
+                ComprobanteTemplate(runtime, node);
+                return;
+            case 114:
+                bm(runtime, node);
+                return;
+            case 115:
+                dg(runtime, node);
+                return;
+            default:
+                if ((((1 << ((int)(node.NodeType) & 31)) 
+                            & 508) 
+                            == 0)) {
+                    selectIter.Create(node);
+                    while (selectIter.MoveNext()) {
+                        ApplyTemplates(runtime, selectIter.Current);
+                    }
+                }
+                else {
+                    if ((((1 << ((int)(node.NodeType) & 31)) 
+                                & 395) 
+                                == 0)) {
+                        output.WriteString(node.Value);
+                    }
+                }
+                return;
+        }
+    }
+}
