@@ -1,7 +1,11 @@
+using System;
 using System.CodeDom.Compiler;
+using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Text;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.Xsl.Runtime;
@@ -9,6 +13,1197 @@ using System.Xml.XPath;
 
 public static partial class Cfdi33Xslt
 {
+	/// <summary>
+	/// ecc11:EstadoDeCuentaCombustible: Version, TipoOperacion, NumeroDeCuenta, SubTotal, Total, then
+	/// its Conceptos.
+	/// </summary>
+	private static void e(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 2));
+		b(s, Attribute(s, navigator, 3));
+		b(s, Attribute(s, navigator, 4));
+		b(s, Attribute(s, navigator, 5));
+		ApplyTemplates(s, Children(s, navigator, 7, 6));
+	}
+
+	/// <summary>
+	/// ecc11:Conceptos: its ConceptoEstadoDeCuentaCombustible.
+	/// </summary>
+	private static void f(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 7, 8));
+	}
+
+	/// <summary>
+	/// ecc11:Traslados: its Traslado.
+	/// </summary>
+	private static void g(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 7, 9));
+	}
+
+	/// <summary>
+	/// ecc11:ConceptoEstadoDeCuentaCombustible: Identificador to Importe, 12 fields, then its Traslados.
+	/// </summary>
+	private static void h(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 10));
+		b(s, Attribute(s, navigator, 11));
+		b(s, Attribute(s, navigator, 12));
+		b(s, Attribute(s, navigator, 13));
+		c(s, Attribute(s, navigator, 14));
+		b(s, Attribute(s, navigator, 15));
+		b(s, Attribute(s, navigator, 16));
+		c(s, Attribute(s, navigator, 17));
+		b(s, Attribute(s, navigator, 18));
+		b(s, Attribute(s, navigator, 19));
+		b(s, Attribute(s, navigator, 20));
+		b(s, Attribute(s, navigator, 21));
+		ApplyTemplates(s, Children(s, navigator, 7, 22));
+	}
+
+	/// <summary>
+	/// ecc11:Traslado: Impuesto, TasaoCuota, Importe.
+	/// </summary>
+	private static void i(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 23));
+		b(s, Attribute(s, navigator, 24));
+		b(s, Attribute(s, navigator, 21));
+	}
+
+	/// <summary>
+	/// donat:Donatarias: version, noAutorizacion, fechaAutorizacion, leyenda.
+	/// </summary>
+	private static void j(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 26));
+		b(s, Attribute(s, navigator, 27));
+		b(s, Attribute(s, navigator, 28));
+	}
+
+	/// <summary>
+	/// divisas:Divisas: version, tipoOperacion.
+	/// </summary>
+	private static void k(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 29));
+	}
+
+	/// <summary>
+	/// implocal:ImpuestosLocales: version, TotaldeRetenciones, TotaldeTraslados, then the fields of its
+	/// RetencionesLocales and TrasladosLocales.
+	/// </summary>
+	private static void l(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 30));
+		b(s, Attribute(s, navigator, 31));
+		foreach (XPathNavigator retencionesLocales in Children(s, navigator, 33, 32))
+		{
+			b(s, Attribute(s, retencionesLocales, 34));
+			b(s, Attribute(s, retencionesLocales, 35));
+			b(s, Attribute(s, retencionesLocales, 21));
+		}
+		foreach (XPathNavigator trasladosLocales in Children(s, navigator, 33, 36))
+		{
+			b(s, Attribute(s, trasladosLocales, 37));
+			b(s, Attribute(s, trasladosLocales, 38));
+			b(s, Attribute(s, trasladosLocales, 21));
+		}
+	}
+
+	/// <summary>
+	/// leyendasFisc:LeyendasFiscales: version, then its Leyenda.
+	/// </summary>
+	private static void m(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		ApplyTemplates(s, Children(s, navigator, 40, 39));
+	}
+
+	/// <summary>
+	/// leyendasFisc:Leyenda: disposicionFiscal, norma, textoLeyenda.
+	/// </summary>
+	private static void n(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 41));
+		c(s, Attribute(s, navigator, 42));
+		b(s, Attribute(s, navigator, 43));
+	}
+
+	/// <summary>
+	/// pfic:PFintegranteCoordinado: version, ClaveVehicular, Placa, RFCPF.
+	/// </summary>
+	private static void o(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 44));
+		b(s, Attribute(s, navigator, 45));
+		c(s, Attribute(s, navigator, 46));
+	}
+
+	/// <summary>
+	/// tpe:TuristaPasajeroExtranjero: version, fechadeTransito, tipoTransito, then its datosTransito.
+	/// </summary>
+	private static void p(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 47));
+		b(s, Attribute(s, navigator, 48));
+		ApplyTemplates(s, Children(s, navigator, 50, 49));
+	}
+
+	/// <summary>
+	/// tpe:datosTransito: Via to IdTransporte, 6 fields.
+	/// </summary>
+	private static void q(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 51));
+		b(s, Attribute(s, navigator, 52));
+		b(s, Attribute(s, navigator, 53));
+		b(s, Attribute(s, navigator, 54));
+		b(s, Attribute(s, navigator, 55));
+		c(s, Attribute(s, navigator, 56));
+	}
+
+	/// <summary>
+	/// nomina12:Nomina: Version to TotalOtrosPagos, 9 fields, then its Emisor, Receptor, Percepciones,
+	/// Deducciones, OtrosPagos and Incapacidades.
+	/// </summary>
+	private static void r(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 57));
+		b(s, Attribute(s, navigator, 58));
+		b(s, Attribute(s, navigator, 59));
+		b(s, Attribute(s, navigator, 60));
+		b(s, Attribute(s, navigator, 61));
+		c(s, Attribute(s, navigator, 62));
+		c(s, Attribute(s, navigator, 63));
+		c(s, Attribute(s, navigator, 64));
+		ApplyTemplates(s, Children(s, navigator, 66, 65));
+		ApplyTemplates(s, Children(s, navigator, 66, 67));
+		ApplyTemplates(s, Children(s, navigator, 66, 68));
+		ApplyTemplates(s, Children(s, navigator, 66, 69));
+		ApplyTemplates(s, Children(s, navigator, 66, 70));
+		ApplyTemplates(s, Children(s, navigator, 66, 71));
+	}
+
+	/// <summary>
+	/// nomina12:Emisor: Curp, RegistroPatronal, RfcPatronOrigen, then its EntidadSNCF.
+	/// </summary>
+	private static void t(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 72));
+		c(s, Attribute(s, navigator, 73));
+		c(s, Attribute(s, navigator, 74));
+		ApplyTemplates(s, Children(s, navigator, 66, 75));
+	}
+
+	/// <summary>
+	/// nomina12:EntidadSNCF: OrigenRecurso, MontoRecursoPropio.
+	/// </summary>
+	private static void u(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 76));
+		c(s, Attribute(s, navigator, 77));
+	}
+
+	/// <summary>
+	/// nomina12:Receptor: Curp to ClaveEntFed, 18 fields, then its SubContratacion.
+	/// </summary>
+	private static void v(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 72));
+		c(s, Attribute(s, navigator, 78));
+		c(s, Attribute(s, navigator, 79));
+		c(s, Attribute(s, navigator, 80));
+		b(s, Attribute(s, navigator, 81));
+		c(s, Attribute(s, navigator, 82));
+		c(s, Attribute(s, navigator, 83));
+		b(s, Attribute(s, navigator, 84));
+		b(s, Attribute(s, navigator, 85));
+		c(s, Attribute(s, navigator, 86));
+		c(s, Attribute(s, navigator, 87));
+		c(s, Attribute(s, navigator, 88));
+		b(s, Attribute(s, navigator, 89));
+		c(s, Attribute(s, navigator, 90));
+		c(s, Attribute(s, navigator, 91));
+		c(s, Attribute(s, navigator, 92));
+		c(s, Attribute(s, navigator, 93));
+		b(s, Attribute(s, navigator, 94));
+		ApplyTemplates(s, Children(s, navigator, 66, 95));
+	}
+
+	/// <summary>
+	/// nomina12:SubContratacion: RfcLabora, PorcentajeTiempo.
+	/// </summary>
+	private static void w(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 96));
+		b(s, Attribute(s, navigator, 97));
+	}
+
+	/// <summary>
+	/// nomina12:Percepciones: TotalSueldos, TotalSeparacionIndemnizacion, TotalJubilacionPensionRetiro,
+	/// TotalGravado, TotalExento, then its Percepcion, JubilacionPensionRetiro and
+	/// SeparacionIndemnizacion.
+	/// </summary>
+	private static void x(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 98));
+		c(s, Attribute(s, navigator, 99));
+		c(s, Attribute(s, navigator, 100));
+		b(s, Attribute(s, navigator, 101));
+		b(s, Attribute(s, navigator, 102));
+		ApplyTemplates(s, Children(s, navigator, 66, 103));
+		ApplyTemplates(s, Children(s, navigator, 66, 104));
+		ApplyTemplates(s, Children(s, navigator, 66, 105));
+	}
+
+	/// <summary>
+	/// nomina12:Percepcion: TipoPercepcion, Clave, Concepto, ImporteGravado, ImporteExento, then its
+	/// AccionesOTitulos and HorasExtra.
+	/// </summary>
+	private static void y(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 106));
+		b(s, Attribute(s, navigator, 107));
+		b(s, Attribute(s, navigator, 108));
+		b(s, Attribute(s, navigator, 109));
+		b(s, Attribute(s, navigator, 110));
+		ApplyTemplates(s, Children(s, navigator, 66, 111));
+		ApplyTemplates(s, Children(s, navigator, 66, 112));
+	}
+
+	/// <summary>
+	/// nomina12:AccionesOTitulos: ValorMercado, PrecioAlOtorgarse.
+	/// </summary>
+	private static void z(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 113));
+		b(s, Attribute(s, navigator, 114));
+	}
+
+	/// <summary>
+	/// nomina12:HorasExtra: Dias, TipoHoras, HorasExtra, ImportePagado.
+	/// </summary>
+	private static void aa(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 115));
+		b(s, Attribute(s, navigator, 116));
+		b(s, Attribute(s, navigator, 112));
+		b(s, Attribute(s, navigator, 117));
+	}
+
+	/// <summary>
+	/// nomina12:JubilacionPensionRetiro: TotalUnaExhibicion, TotalParcialidad, MontoDiario,
+	/// IngresoAcumulable, IngresoNoAcumulable.
+	/// </summary>
+	private static void ab(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 118));
+		c(s, Attribute(s, navigator, 119));
+		c(s, Attribute(s, navigator, 120));
+		b(s, Attribute(s, navigator, 121));
+		b(s, Attribute(s, navigator, 122));
+	}
+
+	/// <summary>
+	/// nomina12:SeparacionIndemnizacion: TotalPagado, NumAñosServicio, UltimoSueldoMensOrd,
+	/// IngresoAcumulable, IngresoNoAcumulable.
+	/// </summary>
+	private static void ac(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 123));
+		b(s, Attribute(s, navigator, 124));
+		b(s, Attribute(s, navigator, 125));
+		b(s, Attribute(s, navigator, 121));
+		b(s, Attribute(s, navigator, 122));
+	}
+
+	/// <summary>
+	/// nomina12:Deducciones: TotalOtrasDeducciones, TotalImpuestosRetenidos, then its Deduccion.
+	/// </summary>
+	private static void ad(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 126));
+		c(s, Attribute(s, navigator, 127));
+		ApplyTemplates(s, Children(s, navigator, 66, 128));
+	}
+
+	/// <summary>
+	/// nomina12:Deduccion: TipoDeduccion, Clave, Concepto, Importe.
+	/// </summary>
+	private static void ae(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 129));
+		b(s, Attribute(s, navigator, 107));
+		b(s, Attribute(s, navigator, 108));
+		b(s, Attribute(s, navigator, 21));
+	}
+
+	/// <summary>
+	/// nomina12:OtrosPagos: its OtroPago.
+	/// </summary>
+	private static void af(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 66, 130));
+	}
+
+	/// <summary>
+	/// nomina12:OtroPago: TipoOtroPago, Clave, Concepto, Importe, then its SubsidioAlEmpleo and
+	/// CompensacionSaldosAFavor.
+	/// </summary>
+	private static void ag(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 131));
+		b(s, Attribute(s, navigator, 107));
+		b(s, Attribute(s, navigator, 108));
+		b(s, Attribute(s, navigator, 21));
+		ApplyTemplates(s, Children(s, navigator, 66, 132));
+		ApplyTemplates(s, Children(s, navigator, 66, 133));
+	}
+
+	/// <summary>
+	/// nomina12:SubsidioAlEmpleo: SubsidioCausado.
+	/// </summary>
+	private static void ah(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 134));
+	}
+
+	/// <summary>
+	/// nomina12:CompensacionSaldosAFavor: SaldoAFavor, Año, RemanenteSalFav.
+	/// </summary>
+	private static void ai(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 135));
+		b(s, Attribute(s, navigator, 136));
+		b(s, Attribute(s, navigator, 137));
+	}
+
+	/// <summary>
+	/// nomina12:Incapacidades: its Incapacidad.
+	/// </summary>
+	private static void aj(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 66, 138));
+	}
+
+	/// <summary>
+	/// nomina12:Incapacidad: DiasIncapacidad, TipoIncapacidad, ImporteMonetario.
+	/// </summary>
+	private static void ak(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 139));
+		b(s, Attribute(s, navigator, 140));
+		c(s, Attribute(s, navigator, 141));
+	}
+
+	/// <summary>
+	/// registrofiscal:CFDIRegistroFiscal: Version, Folio.
+	/// </summary>
+	private static void al(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 142));
+	}
+
+	/// <summary>
+	/// pagoenespecie:PagoEnEspecie: Version to PzaArtDim, 7 fields.
+	/// </summary>
+	private static void am(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 143));
+		b(s, Attribute(s, navigator, 144));
+		b(s, Attribute(s, navigator, 145));
+		b(s, Attribute(s, navigator, 146));
+		b(s, Attribute(s, navigator, 147));
+		b(s, Attribute(s, navigator, 148));
+	}
+
+	/// <summary>
+	/// aerolineas:Aerolineas: Version, TUA, then its OtrosCargos.
+	/// </summary>
+	private static void an(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 149));
+		ApplyTemplates(s, Children(s, navigator, 151, 150));
+	}
+
+	/// <summary>
+	/// aerolineas:OtrosCargos: TotalCargos, then its Cargo.
+	/// </summary>
+	private static void ao(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 152));
+		ApplyTemplates(s, Children(s, navigator, 151, 153));
+	}
+
+	/// <summary>
+	/// aerolineas:Cargo: CodigoCargo, Importe.
+	/// </summary>
+	private static void ap(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 154));
+		b(s, Attribute(s, navigator, 21));
+	}
+
+	/// <summary>
+	/// valesdedespensa:ValesDeDespensa: version, tipoOperacion, registroPatronal, numeroDeCuenta,
+	/// total, then its Conceptos.
+	/// </summary>
+	private static void aq(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 29));
+		c(s, Attribute(s, navigator, 155));
+		b(s, Attribute(s, navigator, 156));
+		b(s, Attribute(s, navigator, 157));
+		ApplyTemplates(s, Children(s, navigator, 158, 6));
+	}
+
+	/// <summary>
+	/// valesdedespensa:Conceptos: its Concepto.
+	/// </summary>
+	private static void ar(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 158, 108));
+	}
+
+	/// <summary>
+	/// valesdedespensa:Concepto: identificador to importe, 7 fields.
+	/// </summary>
+	private static void at(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 159));
+		b(s, Attribute(s, navigator, 160));
+		b(s, Attribute(s, navigator, 161));
+		b(s, Attribute(s, navigator, 162));
+		b(s, Attribute(s, navigator, 163));
+		c(s, Attribute(s, navigator, 164));
+		b(s, Attribute(s, navigator, 165));
+	}
+
+	/// <summary>
+	/// consumodecombustibles:ConsumoDeCombustibles: version, tipoOperacion, numeroDeCuenta, subTotal,
+	/// total, then its Conceptos.
+	/// </summary>
+	private static void au(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 29));
+		b(s, Attribute(s, navigator, 156));
+		c(s, Attribute(s, navigator, 166));
+		b(s, Attribute(s, navigator, 157));
+		ApplyTemplates(s, Children(s, navigator, 167, 6));
+	}
+
+	/// <summary>
+	/// consumodecombustibles:Conceptos: its ConceptoConsumoDeCombustibles.
+	/// </summary>
+	private static void av(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 167, 168));
+	}
+
+	/// <summary>
+	/// consumodecombustibles:ConceptoConsumoDeCombustibles: identificador to importe, 9 fields, then
+	/// its Determinados.
+	/// </summary>
+	private static void aw(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 159));
+		b(s, Attribute(s, navigator, 160));
+		b(s, Attribute(s, navigator, 161));
+		b(s, Attribute(s, navigator, 169));
+		b(s, Attribute(s, navigator, 170));
+		b(s, Attribute(s, navigator, 171));
+		b(s, Attribute(s, navigator, 172));
+		b(s, Attribute(s, navigator, 173));
+		b(s, Attribute(s, navigator, 165));
+		ApplyTemplates(s, Children(s, navigator, 167, 174));
+	}
+
+	/// <summary>
+	/// consumodecombustibles:Determinados: its Determinado.
+	/// </summary>
+	private static void ax(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 167, 175));
+	}
+
+	/// <summary>
+	/// consumodecombustibles:Determinado: impuesto, tasa, importe.
+	/// </summary>
+	private static void ay(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 176));
+		b(s, Attribute(s, navigator, 177));
+		b(s, Attribute(s, navigator, 165));
+	}
+
+	/// <summary>
+	/// notariospublicos:NotariosPublicos: Version, then its DescInmuebles, DatosOperacion,
+	/// DatosNotario, DatosEnajenante and DatosAdquiriente.
+	/// </summary>
+	private static void az(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		ApplyTemplates(s, Children(s, navigator, 179, 178));
+		ApplyTemplates(s, Children(s, navigator, 179, 180));
+		ApplyTemplates(s, Children(s, navigator, 179, 181));
+		ApplyTemplates(s, Children(s, navigator, 179, 182));
+		ApplyTemplates(s, Children(s, navigator, 179, 183));
+	}
+
+	/// <summary>
+	/// notariospublicos:DescInmuebles: its DescInmueble.
+	/// </summary>
+	private static void ba(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 179, 184));
+	}
+
+	/// <summary>
+	/// notariospublicos:DescInmueble: TipoInmueble to CodigoPostal, 11 fields.
+	/// </summary>
+	private static void bb(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 185));
+		b(s, Attribute(s, navigator, 186));
+		c(s, Attribute(s, navigator, 187));
+		c(s, Attribute(s, navigator, 188));
+		c(s, Attribute(s, navigator, 189));
+		c(s, Attribute(s, navigator, 190));
+		c(s, Attribute(s, navigator, 191));
+		b(s, Attribute(s, navigator, 192));
+		b(s, Attribute(s, navigator, 193));
+		b(s, Attribute(s, navigator, 194));
+		b(s, Attribute(s, navigator, 195));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosOperacion: NumInstrumentoNotarial, FechaInstNotarial, MontoOperacion,
+	/// Subtotal, IVA.
+	/// </summary>
+	private static void bc(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 196));
+		b(s, Attribute(s, navigator, 197));
+		b(s, Attribute(s, navigator, 198));
+		b(s, Attribute(s, navigator, 199));
+		b(s, Attribute(s, navigator, 200));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosNotario: CURP, NumNotaria, EntidadFederativa, Adscripcion.
+	/// </summary>
+	private static void bd(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 201));
+		b(s, Attribute(s, navigator, 202));
+		b(s, Attribute(s, navigator, 203));
+		c(s, Attribute(s, navigator, 204));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosEnajenante: CoproSocConyugalE, then its DatosUnEnajenante and
+	/// DatosEnajenantesCopSC.
+	/// </summary>
+	private static void be(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 205));
+		ApplyTemplates(s, Children(s, navigator, 179, 206));
+		ApplyTemplates(s, Children(s, navigator, 179, 207));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosUnEnajenante: Nombre, ApellidoPaterno, ApellidoMaterno, RFC, CURP.
+	/// </summary>
+	private static void bf(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 208));
+		b(s, Attribute(s, navigator, 209));
+		c(s, Attribute(s, navigator, 210));
+		b(s, Attribute(s, navigator, 211));
+		b(s, Attribute(s, navigator, 201));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosEnajenantesCopSC: its DatosEnajenanteCopSC.
+	/// </summary>
+	private static void bg(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 179, 212));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosEnajenanteCopSC: Nombre to Porcentaje, 6 fields.
+	/// </summary>
+	private static void bh(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 208));
+		c(s, Attribute(s, navigator, 209));
+		c(s, Attribute(s, navigator, 210));
+		b(s, Attribute(s, navigator, 211));
+		c(s, Attribute(s, navigator, 201));
+		b(s, Attribute(s, navigator, 213));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosAdquiriente: CoproSocConyugalE, then its DatosUnAdquiriente and
+	/// DatosAdquirientesCopSC.
+	/// </summary>
+	private static void bi(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 205));
+		ApplyTemplates(s, Children(s, navigator, 179, 214));
+		ApplyTemplates(s, Children(s, navigator, 179, 215));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosUnAdquiriente: Nombre, ApellidoPaterno, ApellidoMaterno, RFC, CURP.
+	/// </summary>
+	private static void bj(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 208));
+		c(s, Attribute(s, navigator, 209));
+		c(s, Attribute(s, navigator, 210));
+		b(s, Attribute(s, navigator, 211));
+		c(s, Attribute(s, navigator, 201));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosAdquirientesCopSC: its DatosAdquirienteCopSC.
+	/// </summary>
+	private static void bk(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 179, 216));
+	}
+
+	/// <summary>
+	/// notariospublicos:DatosAdquirienteCopSC: Nombre to Porcentaje, 6 fields.
+	/// </summary>
+	private static void bl(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 208));
+		c(s, Attribute(s, navigator, 209));
+		c(s, Attribute(s, navigator, 210));
+		b(s, Attribute(s, navigator, 211));
+		c(s, Attribute(s, navigator, 201));
+		b(s, Attribute(s, navigator, 213));
+	}
+
+	/// <summary>
+	/// vehiculousado:VehiculoUsado: Version to valor, 11 fields, then its InformacionAduanera.
+	/// </summary>
+	private static void bn(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 219));
+		b(s, Attribute(s, navigator, 220));
+		b(s, Attribute(s, navigator, 221));
+		b(s, Attribute(s, navigator, 222));
+		b(s, Attribute(s, navigator, 223));
+		b(s, Attribute(s, navigator, 224));
+		c(s, Attribute(s, navigator, 225));
+		c(s, Attribute(s, navigator, 226));
+		c(s, Attribute(s, navigator, 227));
+		b(s, Attribute(s, navigator, 228));
+		ApplyTemplates(s, Children(s, navigator, 218, 229));
+	}
+
+	/// <summary>
+	/// vehiculousado:InformacionAduanera: numero, fecha, aduana.
+	/// </summary>
+	private static void bo(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 230));
+		b(s, Attribute(s, navigator, 160));
+		c(s, Attribute(s, navigator, 231));
+	}
+
+	/// <summary>
+	/// servicioparcial:parcialesconstruccion: Version, NumPerLicoAut, then its Inmueble.
+	/// </summary>
+	private static void bp(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 232));
+		ApplyTemplates(s, Children(s, navigator, 234, 233));
+	}
+
+	/// <summary>
+	/// servicioparcial:Inmueble: Calle to CodigoPostal, 9 fields.
+	/// </summary>
+	private static void bq(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 186));
+		c(s, Attribute(s, navigator, 187));
+		c(s, Attribute(s, navigator, 188));
+		c(s, Attribute(s, navigator, 189));
+		c(s, Attribute(s, navigator, 190));
+		c(s, Attribute(s, navigator, 191));
+		b(s, Attribute(s, navigator, 192));
+		b(s, Attribute(s, navigator, 193));
+		b(s, Attribute(s, navigator, 195));
+	}
+
+	/// <summary>
+	/// decreto:renovacionysustitucionvehiculos: Version, TipoDeDecreto, then its DecretoRenovVehicular
+	/// and DecretoSustitVehicular.
+	/// </summary>
+	private static void br(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 235));
+		ApplyTemplates(s, Children(s, navigator, 237, 236));
+		ApplyTemplates(s, Children(s, navigator, 237, 238));
+	}
+
+	/// <summary>
+	/// decreto:DecretoRenovVehicular: VehEnaj, then its VehiculosUsadosEnajenadoPermAlFab and
+	/// VehiculoNuvoSemEnajenadoFabAlPerm.
+	/// </summary>
+	private static void bs(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 239));
+		ApplyTemplates(s, Children(s, navigator, 237, 240));
+		ApplyTemplates(s, Children(s, navigator, 237, 241));
+	}
+
+	/// <summary>
+	/// decreto:DecretoSustitVehicular: VehEnaj, then its VehiculoUsadoEnajenadoPermAlFab and
+	/// VehiculoNuvoSemEnajenadoFabAlPerm.
+	/// </summary>
+	private static void bt(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 239));
+		ApplyTemplates(s, Children(s, navigator, 237, 242));
+		ApplyTemplates(s, Children(s, navigator, 237, 241));
+	}
+
+	/// <summary>
+	/// decreto:VehiculosUsadosEnajenadoPermAlFab: PrecioVehUsado to Foliofiscal, 15 fields.
+	/// </summary>
+	private static void bu(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 243));
+		b(s, Attribute(s, navigator, 244));
+		b(s, Attribute(s, navigator, 245));
+		b(s, Attribute(s, navigator, 246));
+		b(s, Attribute(s, navigator, 136));
+		c(s, Attribute(s, navigator, 247));
+		c(s, Attribute(s, navigator, 227));
+		c(s, Attribute(s, navigator, 248));
+		b(s, Attribute(s, navigator, 249));
+		c(s, Attribute(s, navigator, 250));
+		b(s, Attribute(s, navigator, 251));
+		c(s, Attribute(s, navigator, 252));
+		c(s, Attribute(s, navigator, 253));
+		c(s, Attribute(s, navigator, 254));
+		b(s, Attribute(s, navigator, 255));
+	}
+
+	/// <summary>
+	/// decreto:VehiculoNuvoSemEnajenadoFabAlPerm: Año, Modelo, NumPlacas, RFC.
+	/// </summary>
+	private static void bv(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 136));
+		c(s, Attribute(s, navigator, 247));
+		b(s, Attribute(s, navigator, 249));
+		c(s, Attribute(s, navigator, 211));
+	}
+
+	/// <summary>
+	/// decreto:VehiculoUsadoEnajenadoPermAlFab: PrecioVehUsado to Foliofiscal, 16 fields.
+	/// </summary>
+	private static void bw(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 243));
+		b(s, Attribute(s, navigator, 244));
+		b(s, Attribute(s, navigator, 245));
+		b(s, Attribute(s, navigator, 246));
+		b(s, Attribute(s, navigator, 136));
+		c(s, Attribute(s, navigator, 247));
+		c(s, Attribute(s, navigator, 227));
+		c(s, Attribute(s, navigator, 248));
+		b(s, Attribute(s, navigator, 249));
+		c(s, Attribute(s, navigator, 250));
+		b(s, Attribute(s, navigator, 251));
+		b(s, Attribute(s, navigator, 256));
+		b(s, Attribute(s, navigator, 252));
+		b(s, Attribute(s, navigator, 253));
+		b(s, Attribute(s, navigator, 254));
+		b(s, Attribute(s, navigator, 255));
+	}
+
+	/// <summary>
+	/// destruccion:certificadodedestruccion: Version, Serie, NumFolDesVeh, then its VehiculoDestruido
+	/// and InformacionAduanera.
+	/// </summary>
+	private static void bx(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 257));
+		b(s, Attribute(s, navigator, 258));
+		ApplyTemplates(s, Children(s, navigator, 260, 259));
+		ApplyTemplates(s, Children(s, navigator, 260, 229));
+	}
+
+	/// <summary>
+	/// destruccion:VehiculoDestruido: Marca to NumFolTarjCir, 9 fields.
+	/// </summary>
+	private static void bz(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 245));
+		b(s, Attribute(s, navigator, 246));
+		b(s, Attribute(s, navigator, 136));
+		c(s, Attribute(s, navigator, 247));
+		c(s, Attribute(s, navigator, 227));
+		c(s, Attribute(s, navigator, 248));
+		b(s, Attribute(s, navigator, 249));
+		c(s, Attribute(s, navigator, 250));
+		b(s, Attribute(s, navigator, 251));
+	}
+
+	/// <summary>
+	/// destruccion:InformacionAduanera: NumPedImp, Fecha, Aduana.
+	/// </summary>
+	private static void ca(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 261));
+		b(s, Attribute(s, navigator, 11));
+		b(s, Attribute(s, navigator, 253));
+	}
+
+	/// <summary>
+	/// obrasarte:obrasarteantiguedades: Version to CaracterísticasDeObraoPieza, 9 fields.
+	/// </summary>
+	private static void cb(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 262));
+		c(s, Attribute(s, navigator, 263));
+		b(s, Attribute(s, navigator, 264));
+		c(s, Attribute(s, navigator, 265));
+		c(s, Attribute(s, navigator, 199));
+		c(s, Attribute(s, navigator, 200));
+		b(s, Attribute(s, navigator, 266));
+		b(s, Attribute(s, navigator, 267));
+	}
+
+	/// <summary>
+	/// cce11:ComercioExterior: Version to TotalUSD, 12 fields, then its Emisor, Propietario, Receptor,
+	/// Destinatario and Mercancias.
+	/// </summary>
+	private static void cc(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		c(s, Attribute(s, navigator, 268));
+		b(s, Attribute(s, navigator, 2));
+		c(s, Attribute(s, navigator, 269));
+		c(s, Attribute(s, navigator, 270));
+		c(s, Attribute(s, navigator, 271));
+		c(s, Attribute(s, navigator, 272));
+		c(s, Attribute(s, navigator, 273));
+		c(s, Attribute(s, navigator, 274));
+		c(s, Attribute(s, navigator, 275));
+		c(s, Attribute(s, navigator, 276));
+		c(s, Attribute(s, navigator, 277));
+		ApplyTemplates(s, Children(s, navigator, 278, 65));
+		ApplyTemplates(s, Children(s, navigator, 278, 279));
+		ApplyTemplates(s, Children(s, navigator, 278, 67));
+		ApplyTemplates(s, Children(s, navigator, 278, 280));
+		ApplyTemplates(s, Children(s, navigator, 278, 281));
+	}
+
+	/// <summary>
+	/// cce11:Emisor: Curp, then its Domicilio.
+	/// </summary>
+	private static void cd(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 72));
+		ApplyTemplates(s, Children(s, navigator, 278, 282));
+	}
+
+	/// <summary>
+	/// cce11:Propietario: NumRegIdTrib, ResidenciaFiscal.
+	/// </summary>
+	private static void ce(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 283));
+		b(s, Attribute(s, navigator, 284));
+	}
+
+	/// <summary>
+	/// cce11:Receptor: NumRegIdTrib, then its Domicilio.
+	/// </summary>
+	private static void cf(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 283));
+		ApplyTemplates(s, Children(s, navigator, 278, 282));
+	}
+
+	/// <summary>
+	/// cce11:Destinatario: NumRegIdTrib, Nombre, then its Domicilio.
+	/// </summary>
+	private static void cg(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		c(s, Attribute(s, navigator, 283));
+		c(s, Attribute(s, navigator, 208));
+		ApplyTemplates(s, Children(s, navigator, 278, 282));
+	}
+
+	/// <summary>
+	/// cce11:Mercancias: its Mercancia.
+	/// </summary>
+	private static void ch(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 278, 285));
+	}
+
+	/// <summary>
+	/// cce11:Domicilio: Calle to CodigoPostal, 10 fields.
+	/// </summary>
+	private static void ci(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 186));
+		c(s, Attribute(s, navigator, 286));
+		c(s, Attribute(s, navigator, 287));
+		c(s, Attribute(s, navigator, 189));
+		c(s, Attribute(s, navigator, 190));
+		c(s, Attribute(s, navigator, 191));
+		c(s, Attribute(s, navigator, 192));
+		b(s, Attribute(s, navigator, 193));
+		b(s, Attribute(s, navigator, 194));
+		b(s, Attribute(s, navigator, 195));
+	}
+
+	/// <summary>
+	/// cce11:Mercancia: NoIdentificacion to ValorDolares, 6 fields, then its DescripcionesEspecificas.
+	/// </summary>
+	private static void cj(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 16));
+		c(s, Attribute(s, navigator, 288));
+		c(s, Attribute(s, navigator, 289));
+		c(s, Attribute(s, navigator, 290));
+		c(s, Attribute(s, navigator, 291));
+		b(s, Attribute(s, navigator, 292));
+		ApplyTemplates(s, Children(s, navigator, 278, 293));
+	}
+
+	/// <summary>
+	/// cce11:DescripcionesEspecificas: Marca, Modelo, SubModelo, NumeroSerie.
+	/// </summary>
+	private static void ck(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 245));
+		c(s, Attribute(s, navigator, 247));
+		c(s, Attribute(s, navigator, 294));
+		c(s, Attribute(s, navigator, 295));
+	}
+
+	/// <summary>
+	/// ine:INE: Version, TipoProceso, TipoComite, IdContabilidad, then its Entidad.
+	/// </summary>
+	private static void cl(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		b(s, Attribute(s, navigator, 296));
+		c(s, Attribute(s, navigator, 297));
+		c(s, Attribute(s, navigator, 298));
+		ApplyTemplates(s, Children(s, navigator, 300, 299));
+	}
+
+	/// <summary>
+	/// ine:Entidad: ClaveEntidad, Ambito, then its Contabilidad.
+	/// </summary>
+	private static void cm(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 301));
+		c(s, Attribute(s, navigator, 302));
+		ApplyTemplates(s, Children(s, navigator, 300, 303));
+	}
+
+	/// <summary>
+	/// ine:Contabilidad: IdContabilidad.
+	/// </summary>
+	private static void cn(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 298));
+	}
+
+	/// <summary>
+	/// iedu:instEducativas: version to rfcPago, 6 fields.
+	/// </summary>
+	private static void co(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 304));
+		b(s, Attribute(s, navigator, 201));
+		b(s, Attribute(s, navigator, 305));
+		b(s, Attribute(s, navigator, 306));
+		c(s, Attribute(s, navigator, 307));
+	}
+
+	/// <summary>
+	/// ventavehiculos:VentaVehiculos: version, ClaveVehicular, Niv in version 1.1 alone, then
+	/// InformacionAduanera
+	/// at any depth.
+	/// </summary>
+	private static void cp(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 44));
+		if (navigator.GetAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1)) == "1.1")
+			b(s, Attribute(s, navigator, 308));
+		ApplyTemplates(s, Descendants(s, navigator, 309, 229));
+	}
+
+	/// <summary>
+	/// ventavehiculos:InformacionAduanera: numero, fecha, aduana.
+	/// </summary>
+	private static void cq(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 230));
+		b(s, Attribute(s, navigator, 160));
+		c(s, Attribute(s, navigator, 231));
+	}
+
+	/// <summary>
+	/// terceros:PorCuentadeTerceros: version, rfc, nombre, then InformacionFiscalTercero and
+	/// InformacionAduanera at
+	/// any depth, its CuentaPredial, and Retencion and Traslado from Retenciones and Traslados at any
+	/// depth.
+	/// </summary>
+	private static void cr(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 25));
+		b(s, Attribute(s, navigator, 161));
+		c(s, Attribute(s, navigator, 163));
+		ApplyTemplates(s, Descendants(s, navigator, 311, 310));
+		ApplyTemplates(s, Descendants(s, navigator, 311, 229));
+		ApplyTemplates(s, Children(s, navigator, 311, 312));
+		ApplyTemplates(s, Descendants(s, navigator, 311, 314, 313));
+		ApplyTemplates(s, Descendants(s, navigator, 311, 22, 9));
+	}
+
+	/// <summary>
+	/// terceros:Retencion: impuesto, importe.
+	/// </summary>
+	private static void cs(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 176));
+		b(s, Attribute(s, navigator, 165));
+	}
+
+	/// <summary>
+	/// terceros:Traslado: impuesto, tasa, importe.
+	/// </summary>
+	private static void ct(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 176));
+		b(s, Attribute(s, navigator, 177));
+		b(s, Attribute(s, navigator, 165));
+	}
+
+	/// <summary>
+	/// terceros:InformacionAduanera: numero, fecha, aduana.
+	/// </summary>
+	private static void cu(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 230));
+		b(s, Attribute(s, navigator, 160));
+		c(s, Attribute(s, navigator, 231));
+	}
+
+	/// <summary>
+	/// terceros:CuentaPredial: numero.
+	/// </summary>
+	private static void cv(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 230));
+	}
+
+	/// <summary>
+	/// terceros:InformacionFiscalTercero: calle to codigoPostal, 10 fields.
+	/// </summary>
+	private static void cw(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 315));
+		c(s, Attribute(s, navigator, 316));
+		c(s, Attribute(s, navigator, 317));
+		c(s, Attribute(s, navigator, 318));
+		c(s, Attribute(s, navigator, 319));
+		c(s, Attribute(s, navigator, 320));
+		b(s, Attribute(s, navigator, 321));
+		b(s, Attribute(s, navigator, 322));
+		b(s, Attribute(s, navigator, 323));
+		b(s, Attribute(s, navigator, 324));
+	}
+
+	/// <summary>
+	/// pago10:Pagos: Version, then its Pago.
+	/// </summary>
+	private static void cx(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 0));
+		ApplyTemplates(s, Children(s, navigator, 326, 325));
+	}
+
+	/// <summary>
+	/// pago10:Pago: FechaPago to SelloPago, 15 fields, then its DoctoRelacionado and Impuestos.
+	/// </summary>
+	private static void cy(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 58));
+		b(s, Attribute(s, navigator, 327));
+		b(s, Attribute(s, navigator, 328));
+		c(s, Attribute(s, navigator, 329));
+		b(s, Attribute(s, navigator, 330));
+		c(s, Attribute(s, navigator, 331));
+		c(s, Attribute(s, navigator, 332));
+		c(s, Attribute(s, navigator, 333));
+		c(s, Attribute(s, navigator, 334));
+		c(s, Attribute(s, navigator, 335));
+		c(s, Attribute(s, navigator, 336));
+		c(s, Attribute(s, navigator, 337));
+		c(s, Attribute(s, navigator, 338));
+		c(s, Attribute(s, navigator, 339));
+		c(s, Attribute(s, navigator, 340));
+		ApplyTemplates(s, Children(s, navigator, 326, 341));
+		ApplyTemplates(s, Children(s, navigator, 326, 342));
+	}
+
+	/// <summary>
+	/// pago10:DoctoRelacionado: IdDocumento to ImpSaldoInsoluto, 10 fields.
+	/// </summary>
+	private static void cz(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 343));
+		c(s, Attribute(s, navigator, 257));
+		c(s, Attribute(s, navigator, 142));
+		b(s, Attribute(s, navigator, 344));
+		c(s, Attribute(s, navigator, 345));
+		b(s, Attribute(s, navigator, 346));
+		c(s, Attribute(s, navigator, 347));
+		c(s, Attribute(s, navigator, 348));
+		c(s, Attribute(s, navigator, 349));
+		c(s, Attribute(s, navigator, 350));
+	}
+
+
 	/// <summary>
 	/// Writes two attribute values of the current element, then processes two kinds of child
 	/// element in turn. The order of the calls sets the order of fields in the original string. The
@@ -52,7 +1247,7 @@ public static partial class Cfdi33Xslt
 		elementContentIterator.Create(navigator, s.GetAtomizedName(314), s.GetAtomizedName(326));
 		while (elementContentIterator.MoveNext())
 		{
-			du(s, elementContentIterator.Current);
+			ApplyTemplates(s, elementContentIterator.Current);
 		}
 		ElementContentIterator elementContentIterator2 = default(ElementContentIterator);
 		// This runs after the first child loop finishes. All children of the first name come
@@ -60,7 +1255,7 @@ public static partial class Cfdi33Xslt
 		elementContentIterator2.Create(navigator, s.GetAtomizedName(22), s.GetAtomizedName(326));
 		while (elementContentIterator2.MoveNext())
 		{
-			du(s, elementContentIterator2.Current);
+			ApplyTemplates(s, elementContentIterator2.Current);
 		}
 	}
 
@@ -75,7 +1270,7 @@ public static partial class Cfdi33Xslt
 		elementContentIterator.Create(navigator, s.GetAtomizedName(313), s.GetAtomizedName(326));
 		while (elementContentIterator.MoveNext())
 		{
-			du(s, elementContentIterator.Current);
+			ApplyTemplates(s, elementContentIterator.Current);
 		}
 	}
 
@@ -89,7 +1284,7 @@ public static partial class Cfdi33Xslt
 		elementContentIterator.Create(navigator, s.GetAtomizedName(9), s.GetAtomizedName(326));
 		while (elementContentIterator.MoveNext())
 		{
-			du(s, elementContentIterator.Current);
+			ApplyTemplates(s, elementContentIterator.Current);
 		}
 	}
 
@@ -370,7 +1565,7 @@ public static partial class Cfdi33Xslt
 		elementContentIterator.Create(xPathNavigator, s.GetAtomizedName(367), s.GetAtomizedName(368));
 		while (elementContentIterator.MoveNext())
 		{
-			du(s, elementContentIterator.Current);
+			ApplyTemplates(s, elementContentIterator.Current);
 		}
 		// This must stay after the loop. Every field written by the nested calls lands between the
 		// opening and closing bars.
@@ -587,7 +1782,7 @@ public static partial class Cfdi33Xslt
 		elementContentIterator.Create(navigator, s.GetAtomizedName(379), s.GetAtomizedName(368));
 		while (elementContentIterator.MoveNext())
 		{
-			du(s, elementContentIterator.Current);
+			ApplyTemplates(s, elementContentIterator.Current);
 		}
 		ElementContentIterator elementContentIterator2 = default(ElementContentIterator);
 		// Each loop scans the children again for one name. A child is handled by the loop for its
@@ -595,25 +1790,25 @@ public static partial class Cfdi33Xslt
 		elementContentIterator2.Create(navigator, s.GetAtomizedName(65), s.GetAtomizedName(368));
 		while (elementContentIterator2.MoveNext())
 		{
-			du(s, elementContentIterator2.Current);
+			ApplyTemplates(s, elementContentIterator2.Current);
 		}
 		ElementContentIterator elementContentIterator3 = default(ElementContentIterator);
 		elementContentIterator3.Create(navigator, s.GetAtomizedName(67), s.GetAtomizedName(368));
 		while (elementContentIterator3.MoveNext())
 		{
-			du(s, elementContentIterator3.Current);
+			ApplyTemplates(s, elementContentIterator3.Current);
 		}
 		ElementContentIterator elementContentIterator4 = default(ElementContentIterator);
 		elementContentIterator4.Create(navigator, s.GetAtomizedName(6), s.GetAtomizedName(368));
 		while (elementContentIterator4.MoveNext())
 		{
-			du(s, elementContentIterator4.Current);
+			ApplyTemplates(s, elementContentIterator4.Current);
 		}
 		ElementContentIterator elementContentIterator5 = default(ElementContentIterator);
 		elementContentIterator5.Create(navigator, s.GetAtomizedName(342), s.GetAtomizedName(368));
 		while (elementContentIterator5.MoveNext())
 		{
-			du(s, elementContentIterator5.Current);
+			ApplyTemplates(s, elementContentIterator5.Current);
 		}
 		ElementContentIterator elementContentIterator6 = default(ElementContentIterator);
 		// This is the last group of children, so its output ends this element's part of the
@@ -621,7 +1816,7 @@ public static partial class Cfdi33Xslt
 		elementContentIterator6.Create(navigator, s.GetAtomizedName(380), s.GetAtomizedName(368));
 		while (elementContentIterator6.MoveNext())
 		{
-			du(s, elementContentIterator6.Current);
+			ApplyTemplates(s, elementContentIterator6.Current);
 		}
 	}
 
@@ -667,5 +1862,347 @@ public static partial class Cfdi33Xslt
 			}
 			b(runtime2, seq2);
 		}
+	}
+
+	/// <summary>
+	/// cfdi:Emisor: Rfc, Nombre, RegimenFiscal.
+	/// </summary>
+	private static void dj(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 12));
+		c(s, Attribute(s, navigator, 208));
+		b(s, Attribute(s, navigator, 384));
+	}
+
+	/// <summary>
+	/// cfdi:Receptor: Rfc, Nombre, ResidenciaFiscal, NumRegIdTrib, UsoCFDI.
+	/// </summary>
+	private static void dk(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 12));
+		c(s, Attribute(s, navigator, 208));
+		c(s, Attribute(s, navigator, 284));
+		c(s, Attribute(s, navigator, 283));
+		b(s, Attribute(s, navigator, 385));
+	}
+
+	/// <summary>
+	/// cfdi:Conceptos: its Concepto.
+	/// </summary>
+	private static void dl(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, Children(s, navigator, 368, 108));
+	}
+
+	/// <summary>
+	/// cfdi:Concepto: ClaveProdServ to Descuento, 9 fields, its Impuestos' Traslado and Retencion
+	/// fields, then its
+	/// InformacionAduanera, CuentaPredial and ComplementoConcepto, and Parte at any depth.
+	/// </summary>
+	private static void dm(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 386));
+		c(s, Attribute(s, navigator, 16));
+		b(s, Attribute(s, navigator, 15));
+		b(s, Attribute(s, navigator, 387));
+		c(s, Attribute(s, navigator, 17));
+		b(s, Attribute(s, navigator, 388));
+		b(s, Attribute(s, navigator, 20));
+		b(s, Attribute(s, navigator, 21));
+		c(s, Attribute(s, navigator, 372));
+		foreach (XPathNavigator traslado in Children(s, navigator, 368, 342, 22, 9))
+		{
+			b(s, Attribute(s, traslado, 389));
+			b(s, Attribute(s, traslado, 23));
+			b(s, Attribute(s, traslado, 352));
+			c(s, Attribute(s, traslado, 353));
+			c(s, Attribute(s, traslado, 21));
+		}
+		foreach (XPathNavigator retencion in Children(s, navigator, 368, 342, 314, 313))
+		{
+			b(s, Attribute(s, retencion, 389));
+			b(s, Attribute(s, retencion, 23));
+			b(s, Attribute(s, retencion, 352));
+			b(s, Attribute(s, retencion, 353));
+			b(s, Attribute(s, retencion, 21));
+		}
+		ApplyTemplates(s, Children(s, navigator, 368, 229));
+		ApplyTemplates(s, Children(s, navigator, 368, 312));
+		ApplyTemplates(s, Children(s, navigator, 368, 390));
+		ApplyTemplates(s, Descendants(s, navigator, 368, 391));
+	}
+
+	/// <summary>
+	/// cfdi:InformacionAduanera: NumeroPedimento.
+	/// </summary>
+	private static void dn(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 392));
+	}
+
+	/// <summary>
+	/// cfdi:CuentaPredial: Numero.
+	/// </summary>
+	private static void dp(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 393));
+	}
+
+	/// <summary>
+	/// cfdi:ComplementoConcepto: applies templates to each child element, the concept's complements.
+	/// </summary>
+	private static void dq(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, navigator.SelectChildren(XPathNodeType.Element).Cast<XPathNavigator>());
+	}
+
+	/// <summary>
+	/// cfdi:Parte: ClaveProdServ to Importe, 7 fields, then InformacionAduanera at any depth.
+	/// </summary>
+	private static void dr(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		b(s, Attribute(s, navigator, 386));
+		c(s, Attribute(s, navigator, 16));
+		b(s, Attribute(s, navigator, 15));
+		c(s, Attribute(s, navigator, 17));
+		b(s, Attribute(s, navigator, 388));
+		c(s, Attribute(s, navigator, 20));
+		c(s, Attribute(s, navigator, 21));
+		ApplyTemplates(s, Descendants(s, navigator, 368, 229));
+	}
+
+	/// <summary>
+	/// cfdi:Complemento: applies templates to each child element, the invoice's complements.
+	/// </summary>
+	private static void ds(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		ApplyTemplates(s, navigator.SelectChildren(XPathNodeType.Element).Cast<XPathNavigator>());
+	}
+
+	/// <summary>
+	/// Applies templates to the vehiculousado document element, between the framing bars, as dg does
+	/// for cfdi:Comprobante.
+	/// </summary>
+	private static void bm(XmlQueryRuntime s, XPathNavigator navigator)
+	{
+		s.Output.WriteString("|");
+		XPathNavigator root = SyncToNavigator(null, navigator);
+		root.MoveToRoot();
+		ApplyTemplates(s, Children(s, root, 218, 217));
+		s.Output.WriteString("||");
+	}
+
+	/// <summary>
+	/// Requerido: writes "|" and the whitespace-normalized string value of the sequence's first node,
+	/// or "|" alone when the sequence is empty.
+	/// </summary>
+	private static void b(XmlQueryRuntime s, XmlQueryNodeSequence seq)
+	{
+		s.Output.WriteString("|");
+		if (seq.Count != 0)
+			s.Output.WriteString(XsltFunctions.NormalizeSpace(seq[0].Value));
+	}
+
+	/// <summary>
+	/// Opcional: as b, but only when the sequence holds a node. An attribute that is present and
+	/// empty still writes "|".
+	/// </summary>
+	private static void c(XmlQueryRuntime s, XmlQueryNodeSequence seq)
+	{
+		if (seq.Count != 0)
+			b(s, seq);
+	}
+
+	/// <summary>
+	/// The attribute of that name on the element, in the empty namespace, as the sequence that b and
+	/// c take: empty when the attribute is absent.
+	/// </summary>
+	private static XmlQueryNodeSequence Attribute(XmlQueryRuntime s, XPathNavigator navigator, int name)
+	{
+		XmlQueryNodeSequence seq = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, navigator);
+		if (attribute.MoveToAttribute(s.GetAtomizedName(name), s.GetAtomizedName(1)))
+			seq.AddClone(attribute);
+		return seq;
+	}
+
+	/// <summary>
+	/// The elements that a path of child steps in one namespace selects, in document order; the
+	/// element itself for an empty path.
+	/// </summary>
+	private static IEnumerable<XPathNavigator> Children(XmlQueryRuntime s, XPathNavigator navigator, int ns, params int[] path)
+	{
+		IEnumerable<XPathNavigator> nodes = new[] { navigator };
+		foreach (int name in path)
+			nodes = nodes.SelectMany(node => node.SelectChildren(s.GetAtomizedName(name), s.GetAtomizedName(ns)).Cast<XPathNavigator>());
+		return nodes;
+	}
+
+	/// <summary>
+	/// The elements of that name at any depth below the element, then the child steps of the path
+	/// from each of them: .//name/path.
+	/// </summary>
+	private static IEnumerable<XPathNavigator> Descendants(XmlQueryRuntime s, XPathNavigator navigator, int ns, int name, params int[] path)
+	{
+		return navigator.SelectDescendants(s.GetAtomizedName(name), s.GetAtomizedName(ns), false).Cast<XPathNavigator>()
+			.SelectMany(node => Children(s, node, ns, path));
+	}
+
+	/// <summary>
+	/// Applies templates to each node in turn.
+	/// </summary>
+	private static void ApplyTemplates(XmlQueryRuntime s, IEnumerable<XPathNavigator> nodes)
+	{
+		foreach (XPathNavigator node in nodes)
+			ApplyTemplates(s, node);
+	}
+
+	/// <summary>
+	/// navigatorThis moved to navigatorThat's position where it can, else a clone of navigatorThat.
+	/// </summary>
+	private static XPathNavigator SyncToNavigator(XPathNavigator navigatorThis, XPathNavigator navigatorThat)
+	{
+		if (navigatorThis == null || !navigatorThis.MoveTo(navigatorThat))
+			return navigatorThat.Clone();
+		return navigatorThis;
+	}
+
+	/// <summary>
+	/// The entry point: applies the templates to the input document, whose root selects dg.
+	/// </summary>
+	private static void Execute(XmlQueryRuntime runtime)
+	{
+		runtime.Output.WriteStartRoot();
+		ApplyTemplates(runtime, runtime.ExternalContext.DefaultDataSource);
+		runtime.Output.WriteEndRoot();
+	}
+
+	private static Type[] ebTypes = new Type[0];
+
+	private static byte[] staticData = StaticData();
+
+	/// <summary>
+	/// The stylesheet's static data as Load(Type) reads it: the settings of
+	/// &lt;xsl:output method="text" encoding="UTF-8" indent="no"/&gt;, no whitespace rules, the name
+	/// table that GetAtomizedName indexes, and nothing else.
+	/// </summary>
+	private static byte[] StaticData()
+	{
+		string[] names =
+		{
+			"Version", "", "TipoOperacion", "NumeroDeCuenta", "SubTotal", "Total", "Conceptos",
+			"http://www.sat.gob.mx/EstadoDeCuentaCombustible", "ConceptoEstadoDeCuentaCombustible", "Traslado",
+			"Identificador", "Fecha", "Rfc", "ClaveEstacion", "TAR", "Cantidad", "NoIdentificacion", "Unidad",
+			"NombreCombustible", "FolioOperacion", "ValorUnitario", "Importe", "Traslados", "Impuesto", "TasaoCuota",
+			"version", "noAutorizacion", "fechaAutorizacion", "leyenda", "tipoOperacion", "TotaldeRetenciones",
+			"TotaldeTraslados", "RetencionesLocales", "http://www.sat.gob.mx/implocal", "ImpLocRetenido",
+			"TasadeRetencion", "TrasladosLocales", "ImpLocTrasladado", "TasadeTraslado", "Leyenda",
+			"http://www.sat.gob.mx/leyendasFiscales", "disposicionFiscal", "norma", "textoLeyenda", "ClaveVehicular",
+			"Placa", "RFCPF", "fechadeTransito", "tipoTransito", "datosTransito",
+			"http://www.sat.gob.mx/TuristaPasajeroExtranjero", "Via", "TipoId", "NumeroId", "Nacionalidad",
+			"EmpresaTransporte", "IdTransporte", "TipoNomina", "FechaPago", "FechaInicialPago", "FechaFinalPago",
+			"NumDiasPagados", "TotalPercepciones", "TotalDeducciones", "TotalOtrosPagos", "Emisor",
+			"http://www.sat.gob.mx/nomina12", "Receptor", "Percepciones", "Deducciones", "OtrosPagos", "Incapacidades",
+			"Curp", "RegistroPatronal", "RfcPatronOrigen", "EntidadSNCF", "OrigenRecurso", "MontoRecursoPropio",
+			"NumSeguridadSocial", "FechaInicioRelLaboral", "Antigüedad", "TipoContrato", "Sindicalizado", "TipoJornada",
+			"TipoRegimen", "NumEmpleado", "Departamento", "Puesto", "RiesgoPuesto", "PeriodicidadPago", "Banco",
+			"CuentaBancaria", "SalarioBaseCotApor", "SalarioDiarioIntegrado", "ClaveEntFed", "SubContratacion",
+			"RfcLabora", "PorcentajeTiempo", "TotalSueldos", "TotalSeparacionIndemnizacion",
+			"TotalJubilacionPensionRetiro", "TotalGravado", "TotalExento", "Percepcion", "JubilacionPensionRetiro",
+			"SeparacionIndemnizacion", "TipoPercepcion", "Clave", "Concepto", "ImporteGravado", "ImporteExento",
+			"AccionesOTitulos", "HorasExtra", "ValorMercado", "PrecioAlOtorgarse", "Dias", "TipoHoras", "ImportePagado",
+			"TotalUnaExhibicion", "TotalParcialidad", "MontoDiario", "IngresoAcumulable", "IngresoNoAcumulable",
+			"TotalPagado", "NumAñosServicio", "UltimoSueldoMensOrd", "TotalOtrasDeducciones", "TotalImpuestosRetenidos",
+			"Deduccion", "TipoDeduccion", "OtroPago", "TipoOtroPago", "SubsidioAlEmpleo", "CompensacionSaldosAFavor",
+			"SubsidioCausado", "SaldoAFavor", "Año", "RemanenteSalFav", "Incapacidad", "DiasIncapacidad",
+			"TipoIncapacidad", "ImporteMonetario", "Folio", "CvePIC", "FolioSolDon", "PzaArtNombre", "PzaArtTecn",
+			"PzaArtAProd", "PzaArtDim", "TUA", "OtrosCargos", "http://www.sat.gob.mx/aerolineas", "TotalCargos",
+			"Cargo", "CodigoCargo", "registroPatronal", "numeroDeCuenta", "total",
+			"http://www.sat.gob.mx/valesdedespensa", "identificador", "fecha", "rfc", "curp", "nombre",
+			"numSeguridadSocial", "importe", "subTotal", "http://www.sat.gob.mx/consumodecombustibles",
+			"ConceptoConsumoDeCombustibles", "claveEstacion", "cantidad", "nombreCombustible", "folioOperacion",
+			"valorUnitario", "Determinados", "Determinado", "impuesto", "tasa", "DescInmuebles",
+			"http://www.sat.gob.mx/notariospublicos", "DatosOperacion", "DatosNotario", "DatosEnajenante",
+			"DatosAdquiriente", "DescInmueble", "TipoInmueble", "Calle", "NoExterior", "NoInterior", "Colonia",
+			"Localidad", "Referencia", "Municipio", "Estado", "Pais", "CodigoPostal", "NumInstrumentoNotarial",
+			"FechaInstNotarial", "MontoOperacion", "Subtotal", "IVA", "CURP", "NumNotaria", "EntidadFederativa",
+			"Adscripcion", "CoproSocConyugalE", "DatosUnEnajenante", "DatosEnajenantesCopSC", "Nombre",
+			"ApellidoPaterno", "ApellidoMaterno", "RFC", "DatosEnajenanteCopSC", "Porcentaje", "DatosUnAdquiriente",
+			"DatosAdquirientesCopSC", "DatosAdquirienteCopSC", "VehiculoUsado", "http://www.sat.gob.mx/vehiculousado",
+			"montoAdquisicion", "montoEnajenacion", "claveVehicular", "marca", "tipo", "modelo", "numeroMotor",
+			"numeroSerie", "NIV", "valor", "InformacionAduanera", "numero", "aduana", "NumPerLicoAut", "Inmueble",
+			"http://www.sat.gob.mx/servicioparcialconstruccion", "TipoDeDecreto", "DecretoRenovVehicular",
+			"http://www.sat.gob.mx/renovacionysustitucionvehiculos", "DecretoSustitVehicular", "VehEnaj",
+			"VehiculosUsadosEnajenadoPermAlFab", "VehiculoNuvoSemEnajenadoFabAlPerm", "VehiculoUsadoEnajenadoPermAlFab",
+			"PrecioVehUsado", "TipoVeh", "Marca", "TipooClase", "Modelo", "NumSerie", "NumPlacas", "NumMotor",
+			"NumFolTarjCir", "NumPedIm", "Aduana", "FechaRegulVeh", "Foliofiscal", "NumFolAvisoint", "Serie",
+			"NumFolDesVeh", "VehiculoDestruido", "http://www.sat.gob.mx/certificadodestruccion", "NumPedImp",
+			"TipoBien", "OtrosTipoBien", "TituloAdquirido", "OtrosTituloAdquirido", "FechaAdquisicion",
+			"CaracterísticasDeObraoPieza", "MotivoTraslado", "ClaveDePedimento", "CertificadoOrigen",
+			"NumCertificadoOrigen", "NumeroExportadorConfiable", "Incoterm", "Subdivision", "Observaciones",
+			"TipoCambioUSD", "TotalUSD", "http://www.sat.gob.mx/ComercioExterior11", "Propietario", "Destinatario",
+			"Mercancias", "Domicilio", "NumRegIdTrib", "ResidenciaFiscal", "Mercancia", "NumeroExterior",
+			"NumeroInterior", "FraccionArancelaria", "CantidadAduana", "UnidadAduana", "ValorUnitarioAduana",
+			"ValorDolares", "DescripcionesEspecificas", "SubModelo", "NumeroSerie", "TipoProceso", "TipoComite",
+			"IdContabilidad", "Entidad", "http://www.sat.gob.mx/ine", "ClaveEntidad", "Ambito", "Contabilidad",
+			"nombreAlumno", "nivelEducativo", "autRVOE", "rfcPago", "Niv", "http://www.sat.gob.mx/ventavehiculos",
+			"InformacionFiscalTercero", "http://www.sat.gob.mx/terceros", "CuentaPredial", "Retencion", "Retenciones",
+			"calle", "noExterior", "noInterior", "colonia", "localidad", "referencia", "municipio", "estado", "pais",
+			"codigoPostal", "Pago", "http://www.sat.gob.mx/Pagos", "FormaDePagoP", "MonedaP", "TipoCambioP", "Monto",
+			"NumOperacion", "RfcEmisorCtaOrd", "NomBancoOrdExt", "CtaOrdenante", "RfcEmisorCtaBen", "CtaBeneficiario",
+			"TipoCadPago", "CertPago", "CadPago", "SelloPago", "DoctoRelacionado", "Impuestos", "IdDocumento",
+			"MonedaDR", "TipoCambioDR", "MetodoDePagoDR", "NumParcialidad", "ImpSaldoAnt", "ImpPagado",
+			"ImpSaldoInsoluto", "TotalImpuestosTrasladados", "TipoFactor", "TasaOCuota", "documentStructureVersion",
+			"orderIdentification", "http://www.sat.gob.mx/detallista", "referenceIdentification", "ReferenceDate",
+			"buyer", "gln", "seller", "alternatePartyIdentification", "totalAmount", "Amount", "TotalAllowanceCharge",
+			"specialServicesType", "Comprobante", "http://www.sat.gob.mx/cfd/3", "FormaPago", "NoCertificado",
+			"CondicionesDePago", "Descuento", "Moneda", "TipoCambio", "TipoDeComprobante", "MetodoPago",
+			"LugarExpedicion", "Confirmacion", "CfdiRelacionados", "Complemento", "TipoRelacion", "CfdiRelacionado",
+			"UUID", "RegimenFiscal", "UsoCFDI", "ClaveProdServ", "ClaveUnidad", "Descripcion", "Base",
+			"ComplementoConcepto", "Parte", "NumeroPedimento", "Numero", "detallista", "Pagos", "PorCuentadeTerceros",
+			"VentaVehiculos", "instEducativas", "http://www.sat.gob.mx/iedu", "INE", "ComercioExterior",
+			"obrasarteantiguedades", "http://www.sat.gob.mx/arteantiguedades", "certificadodedestruccion",
+			"renovacionysustitucionvehiculos", "parcialesconstruccion", "NotariosPublicos", "ConsumoDeCombustibles",
+			"ValesDeDespensa", "Aerolineas", "PagoEnEspecie", "http://www.sat.gob.mx/pagoenespecie",
+			"CFDIRegistroFiscal", "http://www.sat.gob.mx/registrofiscal", "Nomina", "TuristaPasajeroExtranjero",
+			"PFintegranteCoordinado", "http://www.sat.gob.mx/pfic", "LeyendasFiscales", "ImpuestosLocales", "Divisas",
+			"http://www.sat.gob.mx/divisas", "Donatarias", "http://www.sat.gob.mx/donat", "EstadoDeCuentaCombustible"
+		};
+		MemoryStream stream = new MemoryStream();
+		BinaryWriter writer = new BinaryWriter(stream, new UTF8Encoding(false));
+		writer.Write((byte)0);
+		// Encoding, declaration, new lines, indenting, attributes on new lines, closing, conformance,
+		// character checks, method, CDATA sections, their merging, media type, doctypes, standalone,
+		// automatic declaration, read-only.
+		writer.Write(65001);
+		writer.Write(false);
+		writer.Write((sbyte)1);
+		writer.Write(true);
+		writer.Write("\n");
+		writer.Write((sbyte)0);
+		writer.Write(true);
+		writer.Write("  ");
+		writer.Write(false);
+		writer.Write(false);
+		writer.Write((sbyte)0);
+		writer.Write(true);
+		writer.Write((sbyte)2);
+		writer.Write(0);
+		writer.Write(true);
+		writer.Write(true);
+		writer.Write("text/plain");
+		writer.Write(false);
+		writer.Write(false);
+		writer.Write((sbyte)0);
+		writer.Write(true);
+		writer.Write(true);
+		writer.Write(0);
+		writer.Write(names.Length);
+		foreach (string name in names)
+			writer.Write(name);
+		// Prefix mappings, name filters, types, collations, global names, early-bound objects.
+		for (int i = 0; i < 6; i++)
+			writer.Write(0);
+		return stream.ToArray();
 	}
 }
