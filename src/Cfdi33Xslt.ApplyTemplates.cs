@@ -35,7 +35,7 @@ public static partial class Cfdi33Xslt {
                     term1Sequence.AddClone(t4conceptosE42term1t1);
                     term1Sequence = t4conceptosE42term1;
                 }
-                b(term1Runtime, t4conceptosE42term1);
+                Requerido(term1Runtime, t4conceptosE42term1);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term2Runtime = runtime;
                 t4conceptosE42term2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term2);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence term2Sequence = t4conceptosE42term2;
@@ -44,7 +44,7 @@ public static partial class Cfdi33Xslt {
                     term2Sequence.AddClone(t4conceptosE42term2t2);
                     term2Sequence = t4conceptosE42term2;
                 }
-                b(term2Runtime, t4conceptosE42term2);
+                Requerido(term2Runtime, t4conceptosE42term2);
             }
         }
         System.Xml.Xsl.Runtime.XmlQueryRuntime term3Runtime = runtime;
@@ -55,7 +55,7 @@ public static partial class Cfdi33Xslt {
             term3Sequence.AddClone(t4conceptosE42term3t3);
             term3Sequence = t4conceptosE42term3;
         }
-        c(term3Runtime, t4conceptosE42term3);
+        Opcional(term3Runtime, t4conceptosE42term3);
         t4conceptosE42impuestos36333240ContentIterator.Create(t4comprobanteE41, runtime.GetAtomizedName(22), runtime.GetAtomizedName(368));
         while (t4conceptosE42impuestos36333240ContentIterator.MoveNext()) {
             t4conceptosE42impuestos333240AttributeContentIterator.Create(t4conceptosE42impuestos36333240ContentIterator.Current, runtime.GetAtomizedName(9), runtime.GetAtomizedName(368));
@@ -68,7 +68,7 @@ public static partial class Cfdi33Xslt {
                     term4Sequence.AddClone(t4conceptosE42term4t4);
                     term4Sequence = t4conceptosE42term4;
                 }
-                b(term4Runtime, t4conceptosE42term4);
+                Requerido(term4Runtime, t4conceptosE42term4);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term5Runtime = runtime;
                 t4conceptosE42term5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term5);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence term5Sequence = t4conceptosE42term5;
@@ -77,7 +77,7 @@ public static partial class Cfdi33Xslt {
                     term5Sequence.AddClone(t4conceptosE42term5t5);
                     term5Sequence = t4conceptosE42term5;
                 }
-                b(term5Runtime, t4conceptosE42term5);
+                Requerido(term5Runtime, t4conceptosE42term5);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term6Runtime = runtime;
                 t4conceptosE42term6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term6);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence term6Sequence = t4conceptosE42term6;
@@ -86,7 +86,7 @@ public static partial class Cfdi33Xslt {
                     term6Sequence.AddClone(t4conceptosE42term6t6);
                     term6Sequence = t4conceptosE42term6;
                 }
-                b(term6Runtime, t4conceptosE42term6);
+                Requerido(term6Runtime, t4conceptosE42term6);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term7Runtime = runtime;
                 t4conceptosE42term7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term7);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence term7Sequence = t4conceptosE42term7;
@@ -95,7 +95,7 @@ public static partial class Cfdi33Xslt {
                     term7Sequence.AddClone(t4conceptosE42term7t7);
                     term7Sequence = t4conceptosE42term7;
                 }
-                b(term7Runtime, t4conceptosE42term7);
+                Requerido(term7Runtime, t4conceptosE42term7);
             }
         }
         System.Xml.Xsl.Runtime.XmlQueryRuntime term8Runtime = runtime;
@@ -106,7 +106,7 @@ public static partial class Cfdi33Xslt {
             term8Sequence.AddClone(t4conceptosE42term8t8);
             term8Sequence = t4conceptosE42term8;
         }
-        c(term8Runtime, t4conceptosE42term8);
+        Opcional(term8Runtime, t4conceptosE42term8);
     }
     
     private static void ApplyTemplates(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator node) {

@@ -19,11 +19,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void e(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 2));
-		b(s, Attribute(s, navigator, 3));
-		b(s, Attribute(s, navigator, 4));
-		b(s, Attribute(s, navigator, 5));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 2));
+		Requerido(s, Attribute(s, navigator, 3));
+		Requerido(s, Attribute(s, navigator, 4));
+		Requerido(s, Attribute(s, navigator, 5));
 		ApplyTemplates(s, Children(s, navigator, 7, 6));
 	}
 
@@ -48,18 +48,18 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void h(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 10));
-		b(s, Attribute(s, navigator, 11));
-		b(s, Attribute(s, navigator, 12));
-		b(s, Attribute(s, navigator, 13));
-		c(s, Attribute(s, navigator, 14));
-		b(s, Attribute(s, navigator, 15));
-		b(s, Attribute(s, navigator, 16));
-		c(s, Attribute(s, navigator, 17));
-		b(s, Attribute(s, navigator, 18));
-		b(s, Attribute(s, navigator, 19));
-		b(s, Attribute(s, navigator, 20));
-		b(s, Attribute(s, navigator, 21));
+		Requerido(s, Attribute(s, navigator, 10));
+		Requerido(s, Attribute(s, navigator, 11));
+		Requerido(s, Attribute(s, navigator, 12));
+		Requerido(s, Attribute(s, navigator, 13));
+		Opcional(s, Attribute(s, navigator, 14));
+		Requerido(s, Attribute(s, navigator, 15));
+		Requerido(s, Attribute(s, navigator, 16));
+		Opcional(s, Attribute(s, navigator, 17));
+		Requerido(s, Attribute(s, navigator, 18));
+		Requerido(s, Attribute(s, navigator, 19));
+		Requerido(s, Attribute(s, navigator, 20));
+		Requerido(s, Attribute(s, navigator, 21));
 		ApplyTemplates(s, Children(s, navigator, 7, 22));
 	}
 
@@ -68,9 +68,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void i(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 23));
-		b(s, Attribute(s, navigator, 24));
-		b(s, Attribute(s, navigator, 21));
+		Requerido(s, Attribute(s, navigator, 23));
+		Requerido(s, Attribute(s, navigator, 24));
+		Requerido(s, Attribute(s, navigator, 21));
 	}
 
 	/// <summary>
@@ -78,10 +78,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void j(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 26));
-		b(s, Attribute(s, navigator, 27));
-		b(s, Attribute(s, navigator, 28));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 26));
+		Requerido(s, Attribute(s, navigator, 27));
+		Requerido(s, Attribute(s, navigator, 28));
 	}
 
 	/// <summary>
@@ -89,8 +89,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void k(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 29));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 29));
 	}
 
 	/// <summary>
@@ -99,20 +99,20 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void l(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 30));
-		b(s, Attribute(s, navigator, 31));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 30));
+		Requerido(s, Attribute(s, navigator, 31));
 		foreach (XPathNavigator retencionesLocales in Children(s, navigator, 33, 32))
 		{
-			b(s, Attribute(s, retencionesLocales, 34));
-			b(s, Attribute(s, retencionesLocales, 35));
-			b(s, Attribute(s, retencionesLocales, 21));
+			Requerido(s, Attribute(s, retencionesLocales, 34));
+			Requerido(s, Attribute(s, retencionesLocales, 35));
+			Requerido(s, Attribute(s, retencionesLocales, 21));
 		}
 		foreach (XPathNavigator trasladosLocales in Children(s, navigator, 33, 36))
 		{
-			b(s, Attribute(s, trasladosLocales, 37));
-			b(s, Attribute(s, trasladosLocales, 38));
-			b(s, Attribute(s, trasladosLocales, 21));
+			Requerido(s, Attribute(s, trasladosLocales, 37));
+			Requerido(s, Attribute(s, trasladosLocales, 38));
+			Requerido(s, Attribute(s, trasladosLocales, 21));
 		}
 	}
 
@@ -121,7 +121,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void m(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 25));
 		ApplyTemplates(s, Children(s, navigator, 40, 39));
 	}
 
@@ -130,9 +130,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void n(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 41));
-		c(s, Attribute(s, navigator, 42));
-		b(s, Attribute(s, navigator, 43));
+		Opcional(s, Attribute(s, navigator, 41));
+		Opcional(s, Attribute(s, navigator, 42));
+		Requerido(s, Attribute(s, navigator, 43));
 	}
 
 	/// <summary>
@@ -140,10 +140,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void o(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 44));
-		b(s, Attribute(s, navigator, 45));
-		c(s, Attribute(s, navigator, 46));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 44));
+		Requerido(s, Attribute(s, navigator, 45));
+		Opcional(s, Attribute(s, navigator, 46));
 	}
 
 	/// <summary>
@@ -151,9 +151,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void p(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 47));
-		b(s, Attribute(s, navigator, 48));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 47));
+		Requerido(s, Attribute(s, navigator, 48));
 		ApplyTemplates(s, Children(s, navigator, 50, 49));
 	}
 
@@ -162,12 +162,12 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void q(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 51));
-		b(s, Attribute(s, navigator, 52));
-		b(s, Attribute(s, navigator, 53));
-		b(s, Attribute(s, navigator, 54));
-		b(s, Attribute(s, navigator, 55));
-		c(s, Attribute(s, navigator, 56));
+		Requerido(s, Attribute(s, navigator, 51));
+		Requerido(s, Attribute(s, navigator, 52));
+		Requerido(s, Attribute(s, navigator, 53));
+		Requerido(s, Attribute(s, navigator, 54));
+		Requerido(s, Attribute(s, navigator, 55));
+		Opcional(s, Attribute(s, navigator, 56));
 	}
 
 	/// <summary>
@@ -176,15 +176,15 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void r(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 57));
-		b(s, Attribute(s, navigator, 58));
-		b(s, Attribute(s, navigator, 59));
-		b(s, Attribute(s, navigator, 60));
-		b(s, Attribute(s, navigator, 61));
-		c(s, Attribute(s, navigator, 62));
-		c(s, Attribute(s, navigator, 63));
-		c(s, Attribute(s, navigator, 64));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 57));
+		Requerido(s, Attribute(s, navigator, 58));
+		Requerido(s, Attribute(s, navigator, 59));
+		Requerido(s, Attribute(s, navigator, 60));
+		Requerido(s, Attribute(s, navigator, 61));
+		Opcional(s, Attribute(s, navigator, 62));
+		Opcional(s, Attribute(s, navigator, 63));
+		Opcional(s, Attribute(s, navigator, 64));
 		ApplyTemplates(s, Children(s, navigator, 66, 65));
 		ApplyTemplates(s, Children(s, navigator, 66, 67));
 		ApplyTemplates(s, Children(s, navigator, 66, 68));
@@ -198,9 +198,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void t(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 72));
-		c(s, Attribute(s, navigator, 73));
-		c(s, Attribute(s, navigator, 74));
+		Opcional(s, Attribute(s, navigator, 72));
+		Opcional(s, Attribute(s, navigator, 73));
+		Opcional(s, Attribute(s, navigator, 74));
 		ApplyTemplates(s, Children(s, navigator, 66, 75));
 	}
 
@@ -209,8 +209,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void u(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 76));
-		c(s, Attribute(s, navigator, 77));
+		Requerido(s, Attribute(s, navigator, 76));
+		Opcional(s, Attribute(s, navigator, 77));
 	}
 
 	/// <summary>
@@ -218,24 +218,24 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void v(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 72));
-		c(s, Attribute(s, navigator, 78));
-		c(s, Attribute(s, navigator, 79));
-		c(s, Attribute(s, navigator, 80));
-		b(s, Attribute(s, navigator, 81));
-		c(s, Attribute(s, navigator, 82));
-		c(s, Attribute(s, navigator, 83));
-		b(s, Attribute(s, navigator, 84));
-		b(s, Attribute(s, navigator, 85));
-		c(s, Attribute(s, navigator, 86));
-		c(s, Attribute(s, navigator, 87));
-		c(s, Attribute(s, navigator, 88));
-		b(s, Attribute(s, navigator, 89));
-		c(s, Attribute(s, navigator, 90));
-		c(s, Attribute(s, navigator, 91));
-		c(s, Attribute(s, navigator, 92));
-		c(s, Attribute(s, navigator, 93));
-		b(s, Attribute(s, navigator, 94));
+		Requerido(s, Attribute(s, navigator, 72));
+		Opcional(s, Attribute(s, navigator, 78));
+		Opcional(s, Attribute(s, navigator, 79));
+		Opcional(s, Attribute(s, navigator, 80));
+		Requerido(s, Attribute(s, navigator, 81));
+		Opcional(s, Attribute(s, navigator, 82));
+		Opcional(s, Attribute(s, navigator, 83));
+		Requerido(s, Attribute(s, navigator, 84));
+		Requerido(s, Attribute(s, navigator, 85));
+		Opcional(s, Attribute(s, navigator, 86));
+		Opcional(s, Attribute(s, navigator, 87));
+		Opcional(s, Attribute(s, navigator, 88));
+		Requerido(s, Attribute(s, navigator, 89));
+		Opcional(s, Attribute(s, navigator, 90));
+		Opcional(s, Attribute(s, navigator, 91));
+		Opcional(s, Attribute(s, navigator, 92));
+		Opcional(s, Attribute(s, navigator, 93));
+		Requerido(s, Attribute(s, navigator, 94));
 		ApplyTemplates(s, Children(s, navigator, 66, 95));
 	}
 
@@ -244,8 +244,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void w(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 96));
-		b(s, Attribute(s, navigator, 97));
+		Requerido(s, Attribute(s, navigator, 96));
+		Requerido(s, Attribute(s, navigator, 97));
 	}
 
 	/// <summary>
@@ -255,11 +255,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void x(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 98));
-		c(s, Attribute(s, navigator, 99));
-		c(s, Attribute(s, navigator, 100));
-		b(s, Attribute(s, navigator, 101));
-		b(s, Attribute(s, navigator, 102));
+		Opcional(s, Attribute(s, navigator, 98));
+		Opcional(s, Attribute(s, navigator, 99));
+		Opcional(s, Attribute(s, navigator, 100));
+		Requerido(s, Attribute(s, navigator, 101));
+		Requerido(s, Attribute(s, navigator, 102));
 		ApplyTemplates(s, Children(s, navigator, 66, 103));
 		ApplyTemplates(s, Children(s, navigator, 66, 104));
 		ApplyTemplates(s, Children(s, navigator, 66, 105));
@@ -271,11 +271,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void y(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 106));
-		b(s, Attribute(s, navigator, 107));
-		b(s, Attribute(s, navigator, 108));
-		b(s, Attribute(s, navigator, 109));
-		b(s, Attribute(s, navigator, 110));
+		Requerido(s, Attribute(s, navigator, 106));
+		Requerido(s, Attribute(s, navigator, 107));
+		Requerido(s, Attribute(s, navigator, 108));
+		Requerido(s, Attribute(s, navigator, 109));
+		Requerido(s, Attribute(s, navigator, 110));
 		ApplyTemplates(s, Children(s, navigator, 66, 111));
 		ApplyTemplates(s, Children(s, navigator, 66, 112));
 	}
@@ -285,8 +285,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void z(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 113));
-		b(s, Attribute(s, navigator, 114));
+		Requerido(s, Attribute(s, navigator, 113));
+		Requerido(s, Attribute(s, navigator, 114));
 	}
 
 	/// <summary>
@@ -294,10 +294,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void aa(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 115));
-		b(s, Attribute(s, navigator, 116));
-		b(s, Attribute(s, navigator, 112));
-		b(s, Attribute(s, navigator, 117));
+		Requerido(s, Attribute(s, navigator, 115));
+		Requerido(s, Attribute(s, navigator, 116));
+		Requerido(s, Attribute(s, navigator, 112));
+		Requerido(s, Attribute(s, navigator, 117));
 	}
 
 	/// <summary>
@@ -306,11 +306,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ab(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 118));
-		c(s, Attribute(s, navigator, 119));
-		c(s, Attribute(s, navigator, 120));
-		b(s, Attribute(s, navigator, 121));
-		b(s, Attribute(s, navigator, 122));
+		Opcional(s, Attribute(s, navigator, 118));
+		Opcional(s, Attribute(s, navigator, 119));
+		Opcional(s, Attribute(s, navigator, 120));
+		Requerido(s, Attribute(s, navigator, 121));
+		Requerido(s, Attribute(s, navigator, 122));
 	}
 
 	/// <summary>
@@ -319,11 +319,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ac(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 123));
-		b(s, Attribute(s, navigator, 124));
-		b(s, Attribute(s, navigator, 125));
-		b(s, Attribute(s, navigator, 121));
-		b(s, Attribute(s, navigator, 122));
+		Requerido(s, Attribute(s, navigator, 123));
+		Requerido(s, Attribute(s, navigator, 124));
+		Requerido(s, Attribute(s, navigator, 125));
+		Requerido(s, Attribute(s, navigator, 121));
+		Requerido(s, Attribute(s, navigator, 122));
 	}
 
 	/// <summary>
@@ -331,8 +331,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ad(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 126));
-		c(s, Attribute(s, navigator, 127));
+		Opcional(s, Attribute(s, navigator, 126));
+		Opcional(s, Attribute(s, navigator, 127));
 		ApplyTemplates(s, Children(s, navigator, 66, 128));
 	}
 
@@ -341,10 +341,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ae(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 129));
-		b(s, Attribute(s, navigator, 107));
-		b(s, Attribute(s, navigator, 108));
-		b(s, Attribute(s, navigator, 21));
+		Requerido(s, Attribute(s, navigator, 129));
+		Requerido(s, Attribute(s, navigator, 107));
+		Requerido(s, Attribute(s, navigator, 108));
+		Requerido(s, Attribute(s, navigator, 21));
 	}
 
 	/// <summary>
@@ -361,10 +361,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ag(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 131));
-		b(s, Attribute(s, navigator, 107));
-		b(s, Attribute(s, navigator, 108));
-		b(s, Attribute(s, navigator, 21));
+		Requerido(s, Attribute(s, navigator, 131));
+		Requerido(s, Attribute(s, navigator, 107));
+		Requerido(s, Attribute(s, navigator, 108));
+		Requerido(s, Attribute(s, navigator, 21));
 		ApplyTemplates(s, Children(s, navigator, 66, 132));
 		ApplyTemplates(s, Children(s, navigator, 66, 133));
 	}
@@ -374,7 +374,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ah(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 134));
+		Requerido(s, Attribute(s, navigator, 134));
 	}
 
 	/// <summary>
@@ -382,9 +382,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ai(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 135));
-		b(s, Attribute(s, navigator, 136));
-		b(s, Attribute(s, navigator, 137));
+		Requerido(s, Attribute(s, navigator, 135));
+		Requerido(s, Attribute(s, navigator, 136));
+		Requerido(s, Attribute(s, navigator, 137));
 	}
 
 	/// <summary>
@@ -400,9 +400,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ak(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 139));
-		b(s, Attribute(s, navigator, 140));
-		c(s, Attribute(s, navigator, 141));
+		Requerido(s, Attribute(s, navigator, 139));
+		Requerido(s, Attribute(s, navigator, 140));
+		Opcional(s, Attribute(s, navigator, 141));
 	}
 
 	/// <summary>
@@ -410,8 +410,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void al(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 142));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 142));
 	}
 
 	/// <summary>
@@ -419,13 +419,13 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void am(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 143));
-		b(s, Attribute(s, navigator, 144));
-		b(s, Attribute(s, navigator, 145));
-		b(s, Attribute(s, navigator, 146));
-		b(s, Attribute(s, navigator, 147));
-		b(s, Attribute(s, navigator, 148));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 143));
+		Requerido(s, Attribute(s, navigator, 144));
+		Requerido(s, Attribute(s, navigator, 145));
+		Requerido(s, Attribute(s, navigator, 146));
+		Requerido(s, Attribute(s, navigator, 147));
+		Requerido(s, Attribute(s, navigator, 148));
 	}
 
 	/// <summary>
@@ -433,8 +433,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void an(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 149));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 149));
 		ApplyTemplates(s, Children(s, navigator, 151, 150));
 	}
 
@@ -443,7 +443,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ao(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 152));
+		Requerido(s, Attribute(s, navigator, 152));
 		ApplyTemplates(s, Children(s, navigator, 151, 153));
 	}
 
@@ -452,8 +452,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ap(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 154));
-		b(s, Attribute(s, navigator, 21));
+		Requerido(s, Attribute(s, navigator, 154));
+		Requerido(s, Attribute(s, navigator, 21));
 	}
 
 	/// <summary>
@@ -462,11 +462,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void aq(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 29));
-		c(s, Attribute(s, navigator, 155));
-		b(s, Attribute(s, navigator, 156));
-		b(s, Attribute(s, navigator, 157));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 29));
+		Opcional(s, Attribute(s, navigator, 155));
+		Requerido(s, Attribute(s, navigator, 156));
+		Requerido(s, Attribute(s, navigator, 157));
 		ApplyTemplates(s, Children(s, navigator, 158, 6));
 	}
 
@@ -483,13 +483,13 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void at(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 159));
-		b(s, Attribute(s, navigator, 160));
-		b(s, Attribute(s, navigator, 161));
-		b(s, Attribute(s, navigator, 162));
-		b(s, Attribute(s, navigator, 163));
-		c(s, Attribute(s, navigator, 164));
-		b(s, Attribute(s, navigator, 165));
+		Requerido(s, Attribute(s, navigator, 159));
+		Requerido(s, Attribute(s, navigator, 160));
+		Requerido(s, Attribute(s, navigator, 161));
+		Requerido(s, Attribute(s, navigator, 162));
+		Requerido(s, Attribute(s, navigator, 163));
+		Opcional(s, Attribute(s, navigator, 164));
+		Requerido(s, Attribute(s, navigator, 165));
 	}
 
 	/// <summary>
@@ -498,11 +498,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void au(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 29));
-		b(s, Attribute(s, navigator, 156));
-		c(s, Attribute(s, navigator, 166));
-		b(s, Attribute(s, navigator, 157));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 29));
+		Requerido(s, Attribute(s, navigator, 156));
+		Opcional(s, Attribute(s, navigator, 166));
+		Requerido(s, Attribute(s, navigator, 157));
 		ApplyTemplates(s, Children(s, navigator, 167, 6));
 	}
 
@@ -520,15 +520,15 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void aw(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 159));
-		b(s, Attribute(s, navigator, 160));
-		b(s, Attribute(s, navigator, 161));
-		b(s, Attribute(s, navigator, 169));
-		b(s, Attribute(s, navigator, 170));
-		b(s, Attribute(s, navigator, 171));
-		b(s, Attribute(s, navigator, 172));
-		b(s, Attribute(s, navigator, 173));
-		b(s, Attribute(s, navigator, 165));
+		Requerido(s, Attribute(s, navigator, 159));
+		Requerido(s, Attribute(s, navigator, 160));
+		Requerido(s, Attribute(s, navigator, 161));
+		Requerido(s, Attribute(s, navigator, 169));
+		Requerido(s, Attribute(s, navigator, 170));
+		Requerido(s, Attribute(s, navigator, 171));
+		Requerido(s, Attribute(s, navigator, 172));
+		Requerido(s, Attribute(s, navigator, 173));
+		Requerido(s, Attribute(s, navigator, 165));
 		ApplyTemplates(s, Children(s, navigator, 167, 174));
 	}
 
@@ -545,9 +545,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ay(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 176));
-		b(s, Attribute(s, navigator, 177));
-		b(s, Attribute(s, navigator, 165));
+		Requerido(s, Attribute(s, navigator, 176));
+		Requerido(s, Attribute(s, navigator, 177));
+		Requerido(s, Attribute(s, navigator, 165));
 	}
 
 	/// <summary>
@@ -556,7 +556,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void az(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 0));
 		ApplyTemplates(s, Children(s, navigator, 179, 178));
 		ApplyTemplates(s, Children(s, navigator, 179, 180));
 		ApplyTemplates(s, Children(s, navigator, 179, 181));
@@ -577,17 +577,17 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bb(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 185));
-		b(s, Attribute(s, navigator, 186));
-		c(s, Attribute(s, navigator, 187));
-		c(s, Attribute(s, navigator, 188));
-		c(s, Attribute(s, navigator, 189));
-		c(s, Attribute(s, navigator, 190));
-		c(s, Attribute(s, navigator, 191));
-		b(s, Attribute(s, navigator, 192));
-		b(s, Attribute(s, navigator, 193));
-		b(s, Attribute(s, navigator, 194));
-		b(s, Attribute(s, navigator, 195));
+		Requerido(s, Attribute(s, navigator, 185));
+		Requerido(s, Attribute(s, navigator, 186));
+		Opcional(s, Attribute(s, navigator, 187));
+		Opcional(s, Attribute(s, navigator, 188));
+		Opcional(s, Attribute(s, navigator, 189));
+		Opcional(s, Attribute(s, navigator, 190));
+		Opcional(s, Attribute(s, navigator, 191));
+		Requerido(s, Attribute(s, navigator, 192));
+		Requerido(s, Attribute(s, navigator, 193));
+		Requerido(s, Attribute(s, navigator, 194));
+		Requerido(s, Attribute(s, navigator, 195));
 	}
 
 	/// <summary>
@@ -596,11 +596,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bc(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 196));
-		b(s, Attribute(s, navigator, 197));
-		b(s, Attribute(s, navigator, 198));
-		b(s, Attribute(s, navigator, 199));
-		b(s, Attribute(s, navigator, 200));
+		Requerido(s, Attribute(s, navigator, 196));
+		Requerido(s, Attribute(s, navigator, 197));
+		Requerido(s, Attribute(s, navigator, 198));
+		Requerido(s, Attribute(s, navigator, 199));
+		Requerido(s, Attribute(s, navigator, 200));
 	}
 
 	/// <summary>
@@ -608,10 +608,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bd(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 201));
-		b(s, Attribute(s, navigator, 202));
-		b(s, Attribute(s, navigator, 203));
-		c(s, Attribute(s, navigator, 204));
+		Requerido(s, Attribute(s, navigator, 201));
+		Requerido(s, Attribute(s, navigator, 202));
+		Requerido(s, Attribute(s, navigator, 203));
+		Opcional(s, Attribute(s, navigator, 204));
 	}
 
 	/// <summary>
@@ -620,7 +620,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void be(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 205));
+		Requerido(s, Attribute(s, navigator, 205));
 		ApplyTemplates(s, Children(s, navigator, 179, 206));
 		ApplyTemplates(s, Children(s, navigator, 179, 207));
 	}
@@ -630,11 +630,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bf(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 208));
-		b(s, Attribute(s, navigator, 209));
-		c(s, Attribute(s, navigator, 210));
-		b(s, Attribute(s, navigator, 211));
-		b(s, Attribute(s, navigator, 201));
+		Requerido(s, Attribute(s, navigator, 208));
+		Requerido(s, Attribute(s, navigator, 209));
+		Opcional(s, Attribute(s, navigator, 210));
+		Requerido(s, Attribute(s, navigator, 211));
+		Requerido(s, Attribute(s, navigator, 201));
 	}
 
 	/// <summary>
@@ -650,12 +650,12 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bh(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 208));
-		c(s, Attribute(s, navigator, 209));
-		c(s, Attribute(s, navigator, 210));
-		b(s, Attribute(s, navigator, 211));
-		c(s, Attribute(s, navigator, 201));
-		b(s, Attribute(s, navigator, 213));
+		Requerido(s, Attribute(s, navigator, 208));
+		Opcional(s, Attribute(s, navigator, 209));
+		Opcional(s, Attribute(s, navigator, 210));
+		Requerido(s, Attribute(s, navigator, 211));
+		Opcional(s, Attribute(s, navigator, 201));
+		Requerido(s, Attribute(s, navigator, 213));
 	}
 
 	/// <summary>
@@ -664,7 +664,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bi(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 205));
+		Requerido(s, Attribute(s, navigator, 205));
 		ApplyTemplates(s, Children(s, navigator, 179, 214));
 		ApplyTemplates(s, Children(s, navigator, 179, 215));
 	}
@@ -674,11 +674,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bj(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 208));
-		c(s, Attribute(s, navigator, 209));
-		c(s, Attribute(s, navigator, 210));
-		b(s, Attribute(s, navigator, 211));
-		c(s, Attribute(s, navigator, 201));
+		Requerido(s, Attribute(s, navigator, 208));
+		Opcional(s, Attribute(s, navigator, 209));
+		Opcional(s, Attribute(s, navigator, 210));
+		Requerido(s, Attribute(s, navigator, 211));
+		Opcional(s, Attribute(s, navigator, 201));
 	}
 
 	/// <summary>
@@ -694,12 +694,12 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bl(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 208));
-		c(s, Attribute(s, navigator, 209));
-		c(s, Attribute(s, navigator, 210));
-		b(s, Attribute(s, navigator, 211));
-		c(s, Attribute(s, navigator, 201));
-		b(s, Attribute(s, navigator, 213));
+		Requerido(s, Attribute(s, navigator, 208));
+		Opcional(s, Attribute(s, navigator, 209));
+		Opcional(s, Attribute(s, navigator, 210));
+		Requerido(s, Attribute(s, navigator, 211));
+		Opcional(s, Attribute(s, navigator, 201));
+		Requerido(s, Attribute(s, navigator, 213));
 	}
 
 	/// <summary>
@@ -707,17 +707,17 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bn(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 219));
-		b(s, Attribute(s, navigator, 220));
-		b(s, Attribute(s, navigator, 221));
-		b(s, Attribute(s, navigator, 222));
-		b(s, Attribute(s, navigator, 223));
-		b(s, Attribute(s, navigator, 224));
-		c(s, Attribute(s, navigator, 225));
-		c(s, Attribute(s, navigator, 226));
-		c(s, Attribute(s, navigator, 227));
-		b(s, Attribute(s, navigator, 228));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 219));
+		Requerido(s, Attribute(s, navigator, 220));
+		Requerido(s, Attribute(s, navigator, 221));
+		Requerido(s, Attribute(s, navigator, 222));
+		Requerido(s, Attribute(s, navigator, 223));
+		Requerido(s, Attribute(s, navigator, 224));
+		Opcional(s, Attribute(s, navigator, 225));
+		Opcional(s, Attribute(s, navigator, 226));
+		Opcional(s, Attribute(s, navigator, 227));
+		Requerido(s, Attribute(s, navigator, 228));
 		ApplyTemplates(s, Children(s, navigator, 218, 229));
 	}
 
@@ -726,9 +726,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bo(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 230));
-		b(s, Attribute(s, navigator, 160));
-		c(s, Attribute(s, navigator, 231));
+		Requerido(s, Attribute(s, navigator, 230));
+		Requerido(s, Attribute(s, navigator, 160));
+		Opcional(s, Attribute(s, navigator, 231));
 	}
 
 	/// <summary>
@@ -736,8 +736,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bp(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 232));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 232));
 		ApplyTemplates(s, Children(s, navigator, 234, 233));
 	}
 
@@ -746,15 +746,15 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bq(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 186));
-		c(s, Attribute(s, navigator, 187));
-		c(s, Attribute(s, navigator, 188));
-		c(s, Attribute(s, navigator, 189));
-		c(s, Attribute(s, navigator, 190));
-		c(s, Attribute(s, navigator, 191));
-		b(s, Attribute(s, navigator, 192));
-		b(s, Attribute(s, navigator, 193));
-		b(s, Attribute(s, navigator, 195));
+		Requerido(s, Attribute(s, navigator, 186));
+		Opcional(s, Attribute(s, navigator, 187));
+		Opcional(s, Attribute(s, navigator, 188));
+		Opcional(s, Attribute(s, navigator, 189));
+		Opcional(s, Attribute(s, navigator, 190));
+		Opcional(s, Attribute(s, navigator, 191));
+		Requerido(s, Attribute(s, navigator, 192));
+		Requerido(s, Attribute(s, navigator, 193));
+		Requerido(s, Attribute(s, navigator, 195));
 	}
 
 	/// <summary>
@@ -763,8 +763,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void br(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 235));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 235));
 		ApplyTemplates(s, Children(s, navigator, 237, 236));
 		ApplyTemplates(s, Children(s, navigator, 237, 238));
 	}
@@ -775,7 +775,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bs(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 239));
+		Requerido(s, Attribute(s, navigator, 239));
 		ApplyTemplates(s, Children(s, navigator, 237, 240));
 		ApplyTemplates(s, Children(s, navigator, 237, 241));
 	}
@@ -786,7 +786,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bt(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 239));
+		Requerido(s, Attribute(s, navigator, 239));
 		ApplyTemplates(s, Children(s, navigator, 237, 242));
 		ApplyTemplates(s, Children(s, navigator, 237, 241));
 	}
@@ -796,21 +796,21 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bu(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 243));
-		b(s, Attribute(s, navigator, 244));
-		b(s, Attribute(s, navigator, 245));
-		b(s, Attribute(s, navigator, 246));
-		b(s, Attribute(s, navigator, 136));
-		c(s, Attribute(s, navigator, 247));
-		c(s, Attribute(s, navigator, 227));
-		c(s, Attribute(s, navigator, 248));
-		b(s, Attribute(s, navigator, 249));
-		c(s, Attribute(s, navigator, 250));
-		b(s, Attribute(s, navigator, 251));
-		c(s, Attribute(s, navigator, 252));
-		c(s, Attribute(s, navigator, 253));
-		c(s, Attribute(s, navigator, 254));
-		b(s, Attribute(s, navigator, 255));
+		Requerido(s, Attribute(s, navigator, 243));
+		Requerido(s, Attribute(s, navigator, 244));
+		Requerido(s, Attribute(s, navigator, 245));
+		Requerido(s, Attribute(s, navigator, 246));
+		Requerido(s, Attribute(s, navigator, 136));
+		Opcional(s, Attribute(s, navigator, 247));
+		Opcional(s, Attribute(s, navigator, 227));
+		Opcional(s, Attribute(s, navigator, 248));
+		Requerido(s, Attribute(s, navigator, 249));
+		Opcional(s, Attribute(s, navigator, 250));
+		Requerido(s, Attribute(s, navigator, 251));
+		Opcional(s, Attribute(s, navigator, 252));
+		Opcional(s, Attribute(s, navigator, 253));
+		Opcional(s, Attribute(s, navigator, 254));
+		Requerido(s, Attribute(s, navigator, 255));
 	}
 
 	/// <summary>
@@ -818,10 +818,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bv(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 136));
-		c(s, Attribute(s, navigator, 247));
-		b(s, Attribute(s, navigator, 249));
-		c(s, Attribute(s, navigator, 211));
+		Requerido(s, Attribute(s, navigator, 136));
+		Opcional(s, Attribute(s, navigator, 247));
+		Requerido(s, Attribute(s, navigator, 249));
+		Opcional(s, Attribute(s, navigator, 211));
 	}
 
 	/// <summary>
@@ -829,22 +829,22 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bw(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 243));
-		b(s, Attribute(s, navigator, 244));
-		b(s, Attribute(s, navigator, 245));
-		b(s, Attribute(s, navigator, 246));
-		b(s, Attribute(s, navigator, 136));
-		c(s, Attribute(s, navigator, 247));
-		c(s, Attribute(s, navigator, 227));
-		c(s, Attribute(s, navigator, 248));
-		b(s, Attribute(s, navigator, 249));
-		c(s, Attribute(s, navigator, 250));
-		b(s, Attribute(s, navigator, 251));
-		b(s, Attribute(s, navigator, 256));
-		b(s, Attribute(s, navigator, 252));
-		b(s, Attribute(s, navigator, 253));
-		b(s, Attribute(s, navigator, 254));
-		b(s, Attribute(s, navigator, 255));
+		Requerido(s, Attribute(s, navigator, 243));
+		Requerido(s, Attribute(s, navigator, 244));
+		Requerido(s, Attribute(s, navigator, 245));
+		Requerido(s, Attribute(s, navigator, 246));
+		Requerido(s, Attribute(s, navigator, 136));
+		Opcional(s, Attribute(s, navigator, 247));
+		Opcional(s, Attribute(s, navigator, 227));
+		Opcional(s, Attribute(s, navigator, 248));
+		Requerido(s, Attribute(s, navigator, 249));
+		Opcional(s, Attribute(s, navigator, 250));
+		Requerido(s, Attribute(s, navigator, 251));
+		Requerido(s, Attribute(s, navigator, 256));
+		Requerido(s, Attribute(s, navigator, 252));
+		Requerido(s, Attribute(s, navigator, 253));
+		Requerido(s, Attribute(s, navigator, 254));
+		Requerido(s, Attribute(s, navigator, 255));
 	}
 
 	/// <summary>
@@ -853,9 +853,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bx(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 257));
-		b(s, Attribute(s, navigator, 258));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 257));
+		Requerido(s, Attribute(s, navigator, 258));
 		ApplyTemplates(s, Children(s, navigator, 260, 259));
 		ApplyTemplates(s, Children(s, navigator, 260, 229));
 	}
@@ -865,15 +865,15 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void bz(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 245));
-		b(s, Attribute(s, navigator, 246));
-		b(s, Attribute(s, navigator, 136));
-		c(s, Attribute(s, navigator, 247));
-		c(s, Attribute(s, navigator, 227));
-		c(s, Attribute(s, navigator, 248));
-		b(s, Attribute(s, navigator, 249));
-		c(s, Attribute(s, navigator, 250));
-		b(s, Attribute(s, navigator, 251));
+		Requerido(s, Attribute(s, navigator, 245));
+		Requerido(s, Attribute(s, navigator, 246));
+		Requerido(s, Attribute(s, navigator, 136));
+		Opcional(s, Attribute(s, navigator, 247));
+		Opcional(s, Attribute(s, navigator, 227));
+		Opcional(s, Attribute(s, navigator, 248));
+		Requerido(s, Attribute(s, navigator, 249));
+		Opcional(s, Attribute(s, navigator, 250));
+		Requerido(s, Attribute(s, navigator, 251));
 	}
 
 	/// <summary>
@@ -881,9 +881,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ca(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 261));
-		b(s, Attribute(s, navigator, 11));
-		b(s, Attribute(s, navigator, 253));
+		Requerido(s, Attribute(s, navigator, 261));
+		Requerido(s, Attribute(s, navigator, 11));
+		Requerido(s, Attribute(s, navigator, 253));
 	}
 
 	/// <summary>
@@ -891,15 +891,15 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cb(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 262));
-		c(s, Attribute(s, navigator, 263));
-		b(s, Attribute(s, navigator, 264));
-		c(s, Attribute(s, navigator, 265));
-		c(s, Attribute(s, navigator, 199));
-		c(s, Attribute(s, navigator, 200));
-		b(s, Attribute(s, navigator, 266));
-		b(s, Attribute(s, navigator, 267));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 262));
+		Opcional(s, Attribute(s, navigator, 263));
+		Requerido(s, Attribute(s, navigator, 264));
+		Opcional(s, Attribute(s, navigator, 265));
+		Opcional(s, Attribute(s, navigator, 199));
+		Opcional(s, Attribute(s, navigator, 200));
+		Requerido(s, Attribute(s, navigator, 266));
+		Requerido(s, Attribute(s, navigator, 267));
 	}
 
 	/// <summary>
@@ -908,18 +908,18 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cc(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		c(s, Attribute(s, navigator, 268));
-		b(s, Attribute(s, navigator, 2));
-		c(s, Attribute(s, navigator, 269));
-		c(s, Attribute(s, navigator, 270));
-		c(s, Attribute(s, navigator, 271));
-		c(s, Attribute(s, navigator, 272));
-		c(s, Attribute(s, navigator, 273));
-		c(s, Attribute(s, navigator, 274));
-		c(s, Attribute(s, navigator, 275));
-		c(s, Attribute(s, navigator, 276));
-		c(s, Attribute(s, navigator, 277));
+		Requerido(s, Attribute(s, navigator, 0));
+		Opcional(s, Attribute(s, navigator, 268));
+		Requerido(s, Attribute(s, navigator, 2));
+		Opcional(s, Attribute(s, navigator, 269));
+		Opcional(s, Attribute(s, navigator, 270));
+		Opcional(s, Attribute(s, navigator, 271));
+		Opcional(s, Attribute(s, navigator, 272));
+		Opcional(s, Attribute(s, navigator, 273));
+		Opcional(s, Attribute(s, navigator, 274));
+		Opcional(s, Attribute(s, navigator, 275));
+		Opcional(s, Attribute(s, navigator, 276));
+		Opcional(s, Attribute(s, navigator, 277));
 		ApplyTemplates(s, Children(s, navigator, 278, 65));
 		ApplyTemplates(s, Children(s, navigator, 278, 279));
 		ApplyTemplates(s, Children(s, navigator, 278, 67));
@@ -932,7 +932,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cd(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 72));
+		Opcional(s, Attribute(s, navigator, 72));
 		ApplyTemplates(s, Children(s, navigator, 278, 282));
 	}
 
@@ -941,8 +941,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ce(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 283));
-		b(s, Attribute(s, navigator, 284));
+		Requerido(s, Attribute(s, navigator, 283));
+		Requerido(s, Attribute(s, navigator, 284));
 	}
 
 	/// <summary>
@@ -950,7 +950,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cf(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 283));
+		Opcional(s, Attribute(s, navigator, 283));
 		ApplyTemplates(s, Children(s, navigator, 278, 282));
 	}
 
@@ -959,8 +959,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cg(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		c(s, Attribute(s, navigator, 283));
-		c(s, Attribute(s, navigator, 208));
+		Opcional(s, Attribute(s, navigator, 283));
+		Opcional(s, Attribute(s, navigator, 208));
 		ApplyTemplates(s, Children(s, navigator, 278, 282));
 	}
 
@@ -977,16 +977,16 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ci(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 186));
-		c(s, Attribute(s, navigator, 286));
-		c(s, Attribute(s, navigator, 287));
-		c(s, Attribute(s, navigator, 189));
-		c(s, Attribute(s, navigator, 190));
-		c(s, Attribute(s, navigator, 191));
-		c(s, Attribute(s, navigator, 192));
-		b(s, Attribute(s, navigator, 193));
-		b(s, Attribute(s, navigator, 194));
-		b(s, Attribute(s, navigator, 195));
+		Requerido(s, Attribute(s, navigator, 186));
+		Opcional(s, Attribute(s, navigator, 286));
+		Opcional(s, Attribute(s, navigator, 287));
+		Opcional(s, Attribute(s, navigator, 189));
+		Opcional(s, Attribute(s, navigator, 190));
+		Opcional(s, Attribute(s, navigator, 191));
+		Opcional(s, Attribute(s, navigator, 192));
+		Requerido(s, Attribute(s, navigator, 193));
+		Requerido(s, Attribute(s, navigator, 194));
+		Requerido(s, Attribute(s, navigator, 195));
 	}
 
 	/// <summary>
@@ -994,12 +994,12 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cj(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 16));
-		c(s, Attribute(s, navigator, 288));
-		c(s, Attribute(s, navigator, 289));
-		c(s, Attribute(s, navigator, 290));
-		c(s, Attribute(s, navigator, 291));
-		b(s, Attribute(s, navigator, 292));
+		Requerido(s, Attribute(s, navigator, 16));
+		Opcional(s, Attribute(s, navigator, 288));
+		Opcional(s, Attribute(s, navigator, 289));
+		Opcional(s, Attribute(s, navigator, 290));
+		Opcional(s, Attribute(s, navigator, 291));
+		Requerido(s, Attribute(s, navigator, 292));
 		ApplyTemplates(s, Children(s, navigator, 278, 293));
 	}
 
@@ -1008,10 +1008,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ck(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 245));
-		c(s, Attribute(s, navigator, 247));
-		c(s, Attribute(s, navigator, 294));
-		c(s, Attribute(s, navigator, 295));
+		Requerido(s, Attribute(s, navigator, 245));
+		Opcional(s, Attribute(s, navigator, 247));
+		Opcional(s, Attribute(s, navigator, 294));
+		Opcional(s, Attribute(s, navigator, 295));
 	}
 
 	/// <summary>
@@ -1019,10 +1019,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cl(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
-		b(s, Attribute(s, navigator, 296));
-		c(s, Attribute(s, navigator, 297));
-		c(s, Attribute(s, navigator, 298));
+		Requerido(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 296));
+		Opcional(s, Attribute(s, navigator, 297));
+		Opcional(s, Attribute(s, navigator, 298));
 		ApplyTemplates(s, Children(s, navigator, 300, 299));
 	}
 
@@ -1031,8 +1031,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cm(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 301));
-		c(s, Attribute(s, navigator, 302));
+		Requerido(s, Attribute(s, navigator, 301));
+		Opcional(s, Attribute(s, navigator, 302));
 		ApplyTemplates(s, Children(s, navigator, 300, 303));
 	}
 
@@ -1041,7 +1041,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cn(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 298));
+		Requerido(s, Attribute(s, navigator, 298));
 	}
 
 	/// <summary>
@@ -1049,12 +1049,12 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void co(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 304));
-		b(s, Attribute(s, navigator, 201));
-		b(s, Attribute(s, navigator, 305));
-		b(s, Attribute(s, navigator, 306));
-		c(s, Attribute(s, navigator, 307));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 304));
+		Requerido(s, Attribute(s, navigator, 201));
+		Requerido(s, Attribute(s, navigator, 305));
+		Requerido(s, Attribute(s, navigator, 306));
+		Opcional(s, Attribute(s, navigator, 307));
 	}
 
 	/// <summary>
@@ -1064,10 +1064,10 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cp(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 44));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 44));
 		if (navigator.GetAttribute(s.GetAtomizedName(25), s.GetAtomizedName(1)) == "1.1")
-			b(s, Attribute(s, navigator, 308));
+			Requerido(s, Attribute(s, navigator, 308));
 		ApplyTemplates(s, Descendants(s, navigator, 309, 229));
 	}
 
@@ -1076,9 +1076,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cq(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 230));
-		b(s, Attribute(s, navigator, 160));
-		c(s, Attribute(s, navigator, 231));
+		Requerido(s, Attribute(s, navigator, 230));
+		Requerido(s, Attribute(s, navigator, 160));
+		Opcional(s, Attribute(s, navigator, 231));
 	}
 
 	/// <summary>
@@ -1089,9 +1089,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cr(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 25));
-		b(s, Attribute(s, navigator, 161));
-		c(s, Attribute(s, navigator, 163));
+		Requerido(s, Attribute(s, navigator, 25));
+		Requerido(s, Attribute(s, navigator, 161));
+		Opcional(s, Attribute(s, navigator, 163));
 		ApplyTemplates(s, Descendants(s, navigator, 311, 310));
 		ApplyTemplates(s, Descendants(s, navigator, 311, 229));
 		ApplyTemplates(s, Children(s, navigator, 311, 312));
@@ -1104,8 +1104,8 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cs(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 176));
-		b(s, Attribute(s, navigator, 165));
+		Requerido(s, Attribute(s, navigator, 176));
+		Requerido(s, Attribute(s, navigator, 165));
 	}
 
 	/// <summary>
@@ -1113,9 +1113,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void ct(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 176));
-		b(s, Attribute(s, navigator, 177));
-		b(s, Attribute(s, navigator, 165));
+		Requerido(s, Attribute(s, navigator, 176));
+		Requerido(s, Attribute(s, navigator, 177));
+		Requerido(s, Attribute(s, navigator, 165));
 	}
 
 	/// <summary>
@@ -1123,9 +1123,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cu(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 230));
-		b(s, Attribute(s, navigator, 160));
-		c(s, Attribute(s, navigator, 231));
+		Requerido(s, Attribute(s, navigator, 230));
+		Requerido(s, Attribute(s, navigator, 160));
+		Opcional(s, Attribute(s, navigator, 231));
 	}
 
 	/// <summary>
@@ -1133,7 +1133,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cv(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 230));
+		Requerido(s, Attribute(s, navigator, 230));
 	}
 
 	/// <summary>
@@ -1141,16 +1141,16 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cw(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 315));
-		c(s, Attribute(s, navigator, 316));
-		c(s, Attribute(s, navigator, 317));
-		c(s, Attribute(s, navigator, 318));
-		c(s, Attribute(s, navigator, 319));
-		c(s, Attribute(s, navigator, 320));
-		b(s, Attribute(s, navigator, 321));
-		b(s, Attribute(s, navigator, 322));
-		b(s, Attribute(s, navigator, 323));
-		b(s, Attribute(s, navigator, 324));
+		Requerido(s, Attribute(s, navigator, 315));
+		Opcional(s, Attribute(s, navigator, 316));
+		Opcional(s, Attribute(s, navigator, 317));
+		Opcional(s, Attribute(s, navigator, 318));
+		Opcional(s, Attribute(s, navigator, 319));
+		Opcional(s, Attribute(s, navigator, 320));
+		Requerido(s, Attribute(s, navigator, 321));
+		Requerido(s, Attribute(s, navigator, 322));
+		Requerido(s, Attribute(s, navigator, 323));
+		Requerido(s, Attribute(s, navigator, 324));
 	}
 
 	/// <summary>
@@ -1158,7 +1158,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cx(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 0));
+		Requerido(s, Attribute(s, navigator, 0));
 		ApplyTemplates(s, Children(s, navigator, 326, 325));
 	}
 
@@ -1167,21 +1167,21 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cy(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 58));
-		b(s, Attribute(s, navigator, 327));
-		b(s, Attribute(s, navigator, 328));
-		c(s, Attribute(s, navigator, 329));
-		b(s, Attribute(s, navigator, 330));
-		c(s, Attribute(s, navigator, 331));
-		c(s, Attribute(s, navigator, 332));
-		c(s, Attribute(s, navigator, 333));
-		c(s, Attribute(s, navigator, 334));
-		c(s, Attribute(s, navigator, 335));
-		c(s, Attribute(s, navigator, 336));
-		c(s, Attribute(s, navigator, 337));
-		c(s, Attribute(s, navigator, 338));
-		c(s, Attribute(s, navigator, 339));
-		c(s, Attribute(s, navigator, 340));
+		Requerido(s, Attribute(s, navigator, 58));
+		Requerido(s, Attribute(s, navigator, 327));
+		Requerido(s, Attribute(s, navigator, 328));
+		Opcional(s, Attribute(s, navigator, 329));
+		Requerido(s, Attribute(s, navigator, 330));
+		Opcional(s, Attribute(s, navigator, 331));
+		Opcional(s, Attribute(s, navigator, 332));
+		Opcional(s, Attribute(s, navigator, 333));
+		Opcional(s, Attribute(s, navigator, 334));
+		Opcional(s, Attribute(s, navigator, 335));
+		Opcional(s, Attribute(s, navigator, 336));
+		Opcional(s, Attribute(s, navigator, 337));
+		Opcional(s, Attribute(s, navigator, 338));
+		Opcional(s, Attribute(s, navigator, 339));
+		Opcional(s, Attribute(s, navigator, 340));
 		ApplyTemplates(s, Children(s, navigator, 326, 341));
 		ApplyTemplates(s, Children(s, navigator, 326, 342));
 	}
@@ -1191,16 +1191,16 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void cz(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 343));
-		c(s, Attribute(s, navigator, 257));
-		c(s, Attribute(s, navigator, 142));
-		b(s, Attribute(s, navigator, 344));
-		c(s, Attribute(s, navigator, 345));
-		b(s, Attribute(s, navigator, 346));
-		c(s, Attribute(s, navigator, 347));
-		c(s, Attribute(s, navigator, 348));
-		c(s, Attribute(s, navigator, 349));
-		c(s, Attribute(s, navigator, 350));
+		Requerido(s, Attribute(s, navigator, 343));
+		Opcional(s, Attribute(s, navigator, 257));
+		Opcional(s, Attribute(s, navigator, 142));
+		Requerido(s, Attribute(s, navigator, 344));
+		Opcional(s, Attribute(s, navigator, 345));
+		Requerido(s, Attribute(s, navigator, 346));
+		Opcional(s, Attribute(s, navigator, 347));
+		Opcional(s, Attribute(s, navigator, 348));
+		Opcional(s, Attribute(s, navigator, 349));
+		Opcional(s, Attribute(s, navigator, 350));
 	}
 
 
@@ -1221,14 +1221,14 @@ public static partial class Cfdi33Xslt
 		// navigator on the element. The child iterators further down still start from that
 		// element.
 		xPathNavigator = SyncToNavigator(xPathNavigator, navigator);
-		// If the attribute is absent, the sequence stays empty and c is still called with it. Any
-		// handling of a missing value belongs to c, not to this method.
+		// If the attribute is absent, the sequence stays empty and Opcional is still called with it. Any
+		// handling of a missing value belongs to Opcional, not to this method.
 		if (xPathNavigator.MoveToAttribute(s.GetAtomizedName(127), s.GetAtomizedName(1)))
 		{
 			target.AddClone(xPathNavigator);
 			target = seq;
 		}
-		c(runtime, seq);
+		Opcional(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
@@ -1240,7 +1240,7 @@ public static partial class Cfdi33Xslt
 			target2.AddClone(xPathNavigator2);
 			target2 = seq2;
 		}
-		c(runtime2, seq2);
+		Opcional(runtime2, seq2);
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
 		// The child iterator yields only children with this local name and namespace, in document
 		// order. If there are none, nothing is written for them.
@@ -1289,7 +1289,7 @@ public static partial class Cfdi33Xslt
 	}
 
 	/// <summary>
-	/// Writes two attributes in a fixed order. Each is passed to b even when absent, as an empty
+	/// Writes two attributes in a fixed order. Each is passed to Requerido even when absent, as an empty
 	/// sequence.
 	/// </summary>
 	private static void dd(XmlQueryRuntime s, XPathNavigator navigator)
@@ -1306,7 +1306,7 @@ public static partial class Cfdi33Xslt
 			target.AddClone(xPathNavigator);
 			target = seq;
 		}
-		b(runtime, seq);
+		Requerido(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
@@ -1318,11 +1318,11 @@ public static partial class Cfdi33Xslt
 			target2.AddClone(xPathNavigator2);
 			target2 = seq2;
 		}
-		b(runtime2, seq2);
+		Requerido(runtime2, seq2);
 	}
 
 	/// <summary>
-	/// Writes four attributes in a fixed order. Each value is handed to b separately, so an absent
+	/// Writes four attributes in a fixed order. Each value is handed to Requerido separately, so an absent
 	/// attribute still gets its own call with an empty sequence.
 	/// </summary>
 	private static void de(XmlQueryRuntime s, XPathNavigator navigator)
@@ -1339,7 +1339,7 @@ public static partial class Cfdi33Xslt
 			target.AddClone(xPathNavigator);
 			target = seq;
 		}
-		b(runtime, seq);
+		Requerido(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
@@ -1351,7 +1351,7 @@ public static partial class Cfdi33Xslt
 			target2.AddClone(xPathNavigator2);
 			target2 = seq2;
 		}
-		b(runtime2, seq2);
+		Requerido(runtime2, seq2);
 		XmlQueryRuntime runtime3 = s;
 		XmlQueryNodeSequence seq3 = default(XmlQueryNodeSequence);
 		seq3 = XmlQueryNodeSequence.CreateOrReuse(seq3);
@@ -1363,7 +1363,7 @@ public static partial class Cfdi33Xslt
 			target3.AddClone(xPathNavigator3);
 			target3 = seq3;
 		}
-		b(runtime3, seq3);
+		Requerido(runtime3, seq3);
 		XmlQueryRuntime runtime4 = s;
 		XmlQueryNodeSequence seq4 = default(XmlQueryNodeSequence);
 		seq4 = XmlQueryNodeSequence.CreateOrReuse(seq4);
@@ -1375,7 +1375,7 @@ public static partial class Cfdi33Xslt
 			target4.AddClone(xPathNavigator4);
 			target4 = seq4;
 		}
-		b(runtime4, seq4);
+		Requerido(runtime4, seq4);
 	}
 
 	/// <summary>
@@ -1396,9 +1396,9 @@ public static partial class Cfdi33Xslt
 			target.AddClone(xPathNavigator);
 			target = seq;
 		}
-		b(runtime, seq);
+		Requerido(runtime, seq);
 		// This sequence is reused for every grandchild. CreateOrReuse with a node resets it to
-		// hold just that node, so b runs once per grandchild, each time with a one-node sequence.
+		// hold just that node, so Requerido runs once per grandchild, each time with a one-node sequence.
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
 		elementContentIterator.Create(navigator, s.GetAtomizedName(355), s.GetAtomizedName(356));
@@ -1409,14 +1409,14 @@ public static partial class Cfdi33Xslt
 			while (elementContentIterator2.MoveNext())
 			{
 				XmlQueryRuntime runtime2 = s;
-				// If there are no matching grandchildren, b is never called here. In the passes
+				// If there are no matching grandchildren, Requerido is never called here. In the passes
 				// that collect first, the helper is called once even when the sequence is empty.
 				seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2, elementContentIterator2.Current);
-				b(runtime2, seq2);
+				Requerido(runtime2, seq2);
 			}
 		}
 		// Unlike the loop above, this pass gathers every matching grandchild under all such
-		// children into one sequence. It then makes a single call to c, so the whole set is
+		// children into one sequence. It then makes a single call to Opcional, so the whole set is
 		// handled together.
 		XmlQueryRuntime runtime3 = s;
 		XmlQueryNodeSequence seq3 = default(XmlQueryNodeSequence);
@@ -1438,14 +1438,14 @@ public static partial class Cfdi33Xslt
 				target3 = seq3;
 			}
 		}
-		c(runtime3, seq3);
+		Opcional(runtime3, seq3);
 		XmlQueryRuntime runtime4 = s;
 		XmlQueryNodeSequence seq4 = default(XmlQueryNodeSequence);
 		seq4 = XmlQueryNodeSequence.CreateOrReuse(seq4);
 		XmlQueryNodeSequence target4 = seq4;
 		ElementContentIterator elementContentIterator5 = default(ElementContentIterator);
-		// Everything matching under this child name is collected before one call to b. With
-		// several children, all their values go to b as one sequence.
+		// Everything matching under this child name is collected before one call to Requerido. With
+		// several children, all their values go to Requerido as one sequence.
 		elementContentIterator5.Create(navigator, s.GetAtomizedName(359), s.GetAtomizedName(356));
 		while (elementContentIterator5.MoveNext())
 		{
@@ -1457,14 +1457,14 @@ public static partial class Cfdi33Xslt
 				target4 = seq4;
 			}
 		}
-		b(runtime4, seq4);
+		Requerido(runtime4, seq4);
 		XmlQueryRuntime runtime5 = s;
 		XmlQueryNodeSequence seq5 = default(XmlQueryNodeSequence);
 		seq5 = XmlQueryNodeSequence.CreateOrReuse(seq5);
 		XmlQueryNodeSequence target5 = seq5;
 		ElementContentIterator elementContentIterator7 = default(ElementContentIterator);
 		// This child name is scanned twice, by this pass and the next, for two different
-		// grandchild names. The second scan begins only after the first one has been handed to b.
+		// grandchild names. The second scan begins only after the first one has been handed to Requerido.
 		elementContentIterator7.Create(navigator, s.GetAtomizedName(361), s.GetAtomizedName(356));
 		while (elementContentIterator7.MoveNext())
 		{
@@ -1476,7 +1476,7 @@ public static partial class Cfdi33Xslt
 				target5 = seq5;
 			}
 		}
-		b(runtime5, seq5);
+		Requerido(runtime5, seq5);
 		XmlQueryRuntime runtime6 = s;
 		XmlQueryNodeSequence seq6 = default(XmlQueryNodeSequence);
 		seq6 = XmlQueryNodeSequence.CreateOrReuse(seq6);
@@ -1495,7 +1495,7 @@ public static partial class Cfdi33Xslt
 				target6 = seq6;
 			}
 		}
-		b(runtime6, seq6);
+		Requerido(runtime6, seq6);
 		XmlQueryRuntime runtime7 = s;
 		XmlQueryNodeSequence seq7 = default(XmlQueryNodeSequence);
 		seq7 = XmlQueryNodeSequence.CreateOrReuse(seq7);
@@ -1512,10 +1512,10 @@ public static partial class Cfdi33Xslt
 				target7 = seq7;
 			}
 		}
-		b(runtime7, seq7);
+		Requerido(runtime7, seq7);
 		XmlQueryNodeSequence seq8 = default(XmlQueryNodeSequence);
 		ElementContentIterator elementContentIterator13 = default(ElementContentIterator);
-		// Here, as in the first grandchild loop, c is called once per node and not once per set.
+		// Here, as in the first grandchild loop, Opcional is called once per node and not once per set.
 		// Each grandchild therefore gets its own call, in document order.
 		elementContentIterator13.Create(navigator, s.GetAtomizedName(365), s.GetAtomizedName(356));
 		while (elementContentIterator13.MoveNext())
@@ -1526,7 +1526,7 @@ public static partial class Cfdi33Xslt
 			{
 				XmlQueryRuntime runtime8 = s;
 				seq8 = XmlQueryNodeSequence.CreateOrReuse(seq8, elementContentIterator14.Current);
-				c(runtime8, seq8);
+				Opcional(runtime8, seq8);
 			}
 		}
 		XmlQueryNodeSequence seq9 = default(XmlQueryNodeSequence);
@@ -1542,7 +1542,7 @@ public static partial class Cfdi33Xslt
 			{
 				XmlQueryRuntime runtime9 = s;
 				seq9 = XmlQueryNodeSequence.CreateOrReuse(seq9, elementContentIterator16.Current);
-				c(runtime9, seq9);
+				Opcional(runtime9, seq9);
 			}
 		}
 	}
@@ -1574,7 +1574,7 @@ public static partial class Cfdi33Xslt
 
 	/// <summary>
 	/// Writes the invoice element's attributes in a fixed sequence, then processes its child
-	/// elements by name. Both the attribute order and the b and c choice for each attribute decide
+	/// elements by name. Both the attribute order and the Requerido and Opcional choice for each attribute decide
 	/// the exact text that gets signed.
 	/// </summary>
 	private static void dh(XmlQueryRuntime s, XPathNavigator navigator)
@@ -1593,7 +1593,7 @@ public static partial class Cfdi33Xslt
 			target.AddClone(xPathNavigator);
 			target = seq;
 		}
-		b(runtime, seq);
+		Requerido(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
@@ -1605,9 +1605,9 @@ public static partial class Cfdi33Xslt
 			target2.AddClone(xPathNavigator2);
 			target2 = seq2;
 		}
-		// The alternation between b and c below is deliberate for each attribute. Swapping the
+		// The alternation between Requerido and Opcional below is deliberate for each attribute. Swapping the
 		// helper for one attribute changes how its value, or its absence, appears in the string.
-		c(runtime2, seq2);
+		Opcional(runtime2, seq2);
 		XmlQueryRuntime runtime3 = s;
 		XmlQueryNodeSequence seq3 = default(XmlQueryNodeSequence);
 		seq3 = XmlQueryNodeSequence.CreateOrReuse(seq3);
@@ -1619,7 +1619,7 @@ public static partial class Cfdi33Xslt
 			target3.AddClone(xPathNavigator3);
 			target3 = seq3;
 		}
-		c(runtime3, seq3);
+		Opcional(runtime3, seq3);
 		XmlQueryRuntime runtime4 = s;
 		XmlQueryNodeSequence seq4 = default(XmlQueryNodeSequence);
 		seq4 = XmlQueryNodeSequence.CreateOrReuse(seq4);
@@ -1631,7 +1631,7 @@ public static partial class Cfdi33Xslt
 			target4.AddClone(xPathNavigator4);
 			target4 = seq4;
 		}
-		b(runtime4, seq4);
+		Requerido(runtime4, seq4);
 		XmlQueryRuntime runtime5 = s;
 		XmlQueryNodeSequence seq5 = default(XmlQueryNodeSequence);
 		seq5 = XmlQueryNodeSequence.CreateOrReuse(seq5);
@@ -1643,7 +1643,7 @@ public static partial class Cfdi33Xslt
 			target5.AddClone(xPathNavigator5);
 			target5 = seq5;
 		}
-		c(runtime5, seq5);
+		Opcional(runtime5, seq5);
 		XmlQueryRuntime runtime6 = s;
 		XmlQueryNodeSequence seq6 = default(XmlQueryNodeSequence);
 		seq6 = XmlQueryNodeSequence.CreateOrReuse(seq6);
@@ -1655,7 +1655,7 @@ public static partial class Cfdi33Xslt
 			target6.AddClone(xPathNavigator6);
 			target6 = seq6;
 		}
-		b(runtime6, seq6);
+		Requerido(runtime6, seq6);
 		XmlQueryRuntime runtime7 = s;
 		XmlQueryNodeSequence seq7 = default(XmlQueryNodeSequence);
 		seq7 = XmlQueryNodeSequence.CreateOrReuse(seq7);
@@ -1667,7 +1667,7 @@ public static partial class Cfdi33Xslt
 			target7.AddClone(xPathNavigator7);
 			target7 = seq7;
 		}
-		c(runtime7, seq7);
+		Opcional(runtime7, seq7);
 		XmlQueryRuntime runtime8 = s;
 		XmlQueryNodeSequence seq8 = default(XmlQueryNodeSequence);
 		seq8 = XmlQueryNodeSequence.CreateOrReuse(seq8);
@@ -1679,7 +1679,7 @@ public static partial class Cfdi33Xslt
 			target8.AddClone(xPathNavigator8);
 			target8 = seq8;
 		}
-		b(runtime8, seq8);
+		Requerido(runtime8, seq8);
 		XmlQueryRuntime runtime9 = s;
 		XmlQueryNodeSequence seq9 = default(XmlQueryNodeSequence);
 		seq9 = XmlQueryNodeSequence.CreateOrReuse(seq9);
@@ -1691,7 +1691,7 @@ public static partial class Cfdi33Xslt
 			target9.AddClone(xPathNavigator9);
 			target9 = seq9;
 		}
-		c(runtime9, seq9);
+		Opcional(runtime9, seq9);
 		XmlQueryRuntime runtime10 = s;
 		XmlQueryNodeSequence seq10 = default(XmlQueryNodeSequence);
 		seq10 = XmlQueryNodeSequence.CreateOrReuse(seq10);
@@ -1703,7 +1703,7 @@ public static partial class Cfdi33Xslt
 			target10.AddClone(xPathNavigator10);
 			target10 = seq10;
 		}
-		b(runtime10, seq10);
+		Requerido(runtime10, seq10);
 		XmlQueryRuntime runtime11 = s;
 		XmlQueryNodeSequence seq11 = default(XmlQueryNodeSequence);
 		seq11 = XmlQueryNodeSequence.CreateOrReuse(seq11);
@@ -1715,7 +1715,7 @@ public static partial class Cfdi33Xslt
 			target11.AddClone(xPathNavigator11);
 			target11 = seq11;
 		}
-		c(runtime11, seq11);
+		Opcional(runtime11, seq11);
 		XmlQueryRuntime runtime12 = s;
 		XmlQueryNodeSequence seq12 = default(XmlQueryNodeSequence);
 		seq12 = XmlQueryNodeSequence.CreateOrReuse(seq12);
@@ -1727,7 +1727,7 @@ public static partial class Cfdi33Xslt
 			target12.AddClone(xPathNavigator12);
 			target12 = seq12;
 		}
-		b(runtime12, seq12);
+		Requerido(runtime12, seq12);
 		XmlQueryRuntime runtime13 = s;
 		XmlQueryNodeSequence seq13 = default(XmlQueryNodeSequence);
 		seq13 = XmlQueryNodeSequence.CreateOrReuse(seq13);
@@ -1739,7 +1739,7 @@ public static partial class Cfdi33Xslt
 			target13.AddClone(xPathNavigator13);
 			target13 = seq13;
 		}
-		b(runtime13, seq13);
+		Requerido(runtime13, seq13);
 		XmlQueryRuntime runtime14 = s;
 		XmlQueryNodeSequence seq14 = default(XmlQueryNodeSequence);
 		seq14 = XmlQueryNodeSequence.CreateOrReuse(seq14);
@@ -1751,7 +1751,7 @@ public static partial class Cfdi33Xslt
 			target14.AddClone(xPathNavigator14);
 			target14 = seq14;
 		}
-		c(runtime14, seq14);
+		Opcional(runtime14, seq14);
 		XmlQueryRuntime runtime15 = s;
 		XmlQueryNodeSequence seq15 = default(XmlQueryNodeSequence);
 		seq15 = XmlQueryNodeSequence.CreateOrReuse(seq15);
@@ -1763,7 +1763,7 @@ public static partial class Cfdi33Xslt
 			target15.AddClone(xPathNavigator15);
 			target15 = seq15;
 		}
-		b(runtime15, seq15);
+		Requerido(runtime15, seq15);
 		XmlQueryRuntime runtime16 = s;
 		XmlQueryNodeSequence seq16 = default(XmlQueryNodeSequence);
 		seq16 = XmlQueryNodeSequence.CreateOrReuse(seq16);
@@ -1775,7 +1775,7 @@ public static partial class Cfdi33Xslt
 			target16.AddClone(xPathNavigator16);
 			target16 = seq16;
 		}
-		c(runtime16, seq16);
+		Opcional(runtime16, seq16);
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
 		// Child elements are processed only after all the attributes. Within each name they follow
 		// document order, and the names themselves follow the order of these loops.
@@ -1838,7 +1838,7 @@ public static partial class Cfdi33Xslt
 			target.AddClone(xPathNavigator);
 			target = seq;
 		}
-		b(runtime, seq);
+		Requerido(runtime, seq);
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
 		elementContentIterator.Create(navigator, s.GetAtomizedName(382), s.GetAtomizedName(368));
 		while (elementContentIterator.MoveNext())
@@ -1853,14 +1853,14 @@ public static partial class Cfdi33Xslt
 			// The navigator is synced to the current child and not to the parent. The attribute is
 			// read from each child, and the iterator position is left unchanged.
 			xPathNavigator2 = SyncToNavigator(xPathNavigator2, elementContentIterator.Current);
-			// If a child lacks the attribute, b is still called with an empty sequence. Each child
+			// If a child lacks the attribute, Requerido is still called with an empty sequence. Each child
 			// then makes exactly one call.
 			if (xPathNavigator2.MoveToAttribute(s.GetAtomizedName(383), s.GetAtomizedName(1)))
 			{
 				target2.AddClone(xPathNavigator2);
 				target2 = seq2;
 			}
-			b(runtime2, seq2);
+			Requerido(runtime2, seq2);
 		}
 	}
 
@@ -1869,9 +1869,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void dj(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 12));
-		c(s, Attribute(s, navigator, 208));
-		b(s, Attribute(s, navigator, 384));
+		Requerido(s, Attribute(s, navigator, 12));
+		Opcional(s, Attribute(s, navigator, 208));
+		Requerido(s, Attribute(s, navigator, 384));
 	}
 
 	/// <summary>
@@ -1879,11 +1879,11 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void dk(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 12));
-		c(s, Attribute(s, navigator, 208));
-		c(s, Attribute(s, navigator, 284));
-		c(s, Attribute(s, navigator, 283));
-		b(s, Attribute(s, navigator, 385));
+		Requerido(s, Attribute(s, navigator, 12));
+		Opcional(s, Attribute(s, navigator, 208));
+		Opcional(s, Attribute(s, navigator, 284));
+		Opcional(s, Attribute(s, navigator, 283));
+		Requerido(s, Attribute(s, navigator, 385));
 	}
 
 	/// <summary>
@@ -1901,30 +1901,30 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void dm(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 386));
-		c(s, Attribute(s, navigator, 16));
-		b(s, Attribute(s, navigator, 15));
-		b(s, Attribute(s, navigator, 387));
-		c(s, Attribute(s, navigator, 17));
-		b(s, Attribute(s, navigator, 388));
-		b(s, Attribute(s, navigator, 20));
-		b(s, Attribute(s, navigator, 21));
-		c(s, Attribute(s, navigator, 372));
+		Requerido(s, Attribute(s, navigator, 386));
+		Opcional(s, Attribute(s, navigator, 16));
+		Requerido(s, Attribute(s, navigator, 15));
+		Requerido(s, Attribute(s, navigator, 387));
+		Opcional(s, Attribute(s, navigator, 17));
+		Requerido(s, Attribute(s, navigator, 388));
+		Requerido(s, Attribute(s, navigator, 20));
+		Requerido(s, Attribute(s, navigator, 21));
+		Opcional(s, Attribute(s, navigator, 372));
 		foreach (XPathNavigator traslado in Children(s, navigator, 368, 342, 22, 9))
 		{
-			b(s, Attribute(s, traslado, 389));
-			b(s, Attribute(s, traslado, 23));
-			b(s, Attribute(s, traslado, 352));
-			c(s, Attribute(s, traslado, 353));
-			c(s, Attribute(s, traslado, 21));
+			Requerido(s, Attribute(s, traslado, 389));
+			Requerido(s, Attribute(s, traslado, 23));
+			Requerido(s, Attribute(s, traslado, 352));
+			Opcional(s, Attribute(s, traslado, 353));
+			Opcional(s, Attribute(s, traslado, 21));
 		}
 		foreach (XPathNavigator retencion in Children(s, navigator, 368, 342, 314, 313))
 		{
-			b(s, Attribute(s, retencion, 389));
-			b(s, Attribute(s, retencion, 23));
-			b(s, Attribute(s, retencion, 352));
-			b(s, Attribute(s, retencion, 353));
-			b(s, Attribute(s, retencion, 21));
+			Requerido(s, Attribute(s, retencion, 389));
+			Requerido(s, Attribute(s, retencion, 23));
+			Requerido(s, Attribute(s, retencion, 352));
+			Requerido(s, Attribute(s, retencion, 353));
+			Requerido(s, Attribute(s, retencion, 21));
 		}
 		ApplyTemplates(s, Children(s, navigator, 368, 229));
 		ApplyTemplates(s, Children(s, navigator, 368, 312));
@@ -1937,7 +1937,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void dn(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 392));
+		Requerido(s, Attribute(s, navigator, 392));
 	}
 
 	/// <summary>
@@ -1945,7 +1945,7 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void dp(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 393));
+		Requerido(s, Attribute(s, navigator, 393));
 	}
 
 	/// <summary>
@@ -1961,13 +1961,13 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void dr(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		b(s, Attribute(s, navigator, 386));
-		c(s, Attribute(s, navigator, 16));
-		b(s, Attribute(s, navigator, 15));
-		c(s, Attribute(s, navigator, 17));
-		b(s, Attribute(s, navigator, 388));
-		c(s, Attribute(s, navigator, 20));
-		c(s, Attribute(s, navigator, 21));
+		Requerido(s, Attribute(s, navigator, 386));
+		Opcional(s, Attribute(s, navigator, 16));
+		Requerido(s, Attribute(s, navigator, 15));
+		Opcional(s, Attribute(s, navigator, 17));
+		Requerido(s, Attribute(s, navigator, 388));
+		Opcional(s, Attribute(s, navigator, 20));
+		Opcional(s, Attribute(s, navigator, 21));
 		ApplyTemplates(s, Descendants(s, navigator, 368, 229));
 	}
 
@@ -1993,10 +1993,10 @@ public static partial class Cfdi33Xslt
 	}
 
 	/// <summary>
-	/// Requerido: writes "|" and the whitespace-normalized string value of the sequence's first node,
+	/// Writes "|" and the whitespace-normalized string value of the sequence's first node,
 	/// or "|" alone when the sequence is empty.
 	/// </summary>
-	private static void b(XmlQueryRuntime s, XmlQueryNodeSequence seq)
+	private static void Requerido(XmlQueryRuntime s, XmlQueryNodeSequence seq)
 	{
 		s.Output.WriteString("|");
 		if (seq.Count != 0)
@@ -2004,18 +2004,18 @@ public static partial class Cfdi33Xslt
 	}
 
 	/// <summary>
-	/// Opcional: as b, but only when the sequence holds a node. An attribute that is present and
+	/// As Requerido, but only when the sequence holds a node. An attribute that is present and
 	/// empty still writes "|".
 	/// </summary>
-	private static void c(XmlQueryRuntime s, XmlQueryNodeSequence seq)
+	private static void Opcional(XmlQueryRuntime s, XmlQueryNodeSequence seq)
 	{
 		if (seq.Count != 0)
-			b(s, seq);
+			Requerido(s, seq);
 	}
 
 	/// <summary>
-	/// The attribute of that name on the element, in the empty namespace, as the sequence that b and
-	/// c take: empty when the attribute is absent.
+	/// The attribute of that name on the element, in the empty namespace, as the sequence that Requerido and
+	/// Opcional take: empty when the attribute is absent.
 	/// </summary>
 	private static XmlQueryNodeSequence Attribute(XmlQueryRuntime s, XPathNavigator navigator, int name)
 	{
