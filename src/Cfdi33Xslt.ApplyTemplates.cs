@@ -1,7 +1,7 @@
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "2.0.0.0")]
 public static partial class Cfdi33Xslt {
     
-    private static void ComprobanteTemplate(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator t4comprobanteE41) {
+    private static void CfdiImpuestosTemplate(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator t4comprobanteE41) {
         System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42ContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42AttributeContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -470,352 +470,352 @@ public static partial class Cfdi33Xslt {
         System.Xml.Xsl.Runtime.ContentIterator selectIter = default(System.Xml.Xsl.Runtime.ContentIterator);
         switch (id) {
             case 0:
-                e(runtime, node);
+                Ecc11EstadoDeCuentaCombustibleTemplate(runtime, node);
                 return;
             case 1:
-                f(runtime, node);
+                Ecc11ConceptosTemplate(runtime, node);
                 return;
             case 2:
-                g(runtime, node);
+                Ecc11TrasladosTemplate(runtime, node);
                 return;
             case 3:
-                h(runtime, node);
+                Ecc11ConceptoEstadoDeCuentaCombustibleTemplate(runtime, node);
                 return;
             case 4:
-                i(runtime, node);
+                Ecc11TrasladoTemplate(runtime, node);
                 return;
             case 5:
-                j(runtime, node);
+                DonatDonatariasTemplate(runtime, node);
                 return;
             case 6:
-                k(runtime, node);
+                DivisasDivisasTemplate(runtime, node);
                 return;
             case 7:
-                l(runtime, node);
+                ImplocalImpuestosLocalesTemplate(runtime, node);
                 return;
             case 8:
-                m(runtime, node);
+                LeyendasFiscLeyendasFiscalesTemplate(runtime, node);
                 return;
             case 9:
-                n(runtime, node);
+                LeyendasFiscLeyendaTemplate(runtime, node);
                 return;
             case 10:
-                o(runtime, node);
+                PficPFintegranteCoordinadoTemplate(runtime, node);
                 return;
             case 11:
-                p(runtime, node);
+                TpeTuristaPasajeroExtranjeroTemplate(runtime, node);
                 return;
             case 12:
-                q(runtime, node);
+                TpeDatosTransitoTemplate(runtime, node);
                 return;
             case 13:
-                r(runtime, node);
+                Nomina12NominaTemplate(runtime, node);
                 return;
             case 14:
-                t(runtime, node);
+                Nomina12EmisorTemplate(runtime, node);
                 return;
             case 15:
-                u(runtime, node);
+                Nomina12EntidadSNCFTemplate(runtime, node);
                 return;
             case 16:
-                v(runtime, node);
+                Nomina12ReceptorTemplate(runtime, node);
                 return;
             case 17:
-                w(runtime, node);
+                Nomina12SubContratacionTemplate(runtime, node);
                 return;
             case 18:
-                x(runtime, node);
+                Nomina12PercepcionesTemplate(runtime, node);
                 return;
             case 19:
-                y(runtime, node);
+                Nomina12PercepcionTemplate(runtime, node);
                 return;
             case 20:
-                z(runtime, node);
+                Nomina12AccionesOTitulosTemplate(runtime, node);
                 return;
             case 21:
-                aa(runtime, node);
+                Nomina12HorasExtraTemplate(runtime, node);
                 return;
             case 22:
-                ab(runtime, node);
+                Nomina12JubilacionPensionRetiroTemplate(runtime, node);
                 return;
             case 23:
-                ac(runtime, node);
+                Nomina12SeparacionIndemnizacionTemplate(runtime, node);
                 return;
             case 24:
-                ad(runtime, node);
+                Nomina12DeduccionesTemplate(runtime, node);
                 return;
             case 25:
-                ae(runtime, node);
+                Nomina12DeduccionTemplate(runtime, node);
                 return;
             case 26:
-                af(runtime, node);
+                Nomina12OtrosPagosTemplate(runtime, node);
                 return;
             case 27:
-                ag(runtime, node);
+                Nomina12OtroPagoTemplate(runtime, node);
                 return;
             case 28:
-                ah(runtime, node);
+                Nomina12SubsidioAlEmpleoTemplate(runtime, node);
                 return;
             case 29:
-                ai(runtime, node);
+                Nomina12CompensacionSaldosAFavorTemplate(runtime, node);
                 return;
             case 30:
-                aj(runtime, node);
+                Nomina12IncapacidadesTemplate(runtime, node);
                 return;
             case 31:
-                ak(runtime, node);
+                Nomina12IncapacidadTemplate(runtime, node);
                 return;
             case 32:
-                al(runtime, node);
+                RegistrofiscalCFDIRegistroFiscalTemplate(runtime, node);
                 return;
             case 33:
-                am(runtime, node);
+                PagoenespeciePagoEnEspecieTemplate(runtime, node);
                 return;
             case 34:
-                an(runtime, node);
+                AerolineasAerolineasTemplate(runtime, node);
                 return;
             case 35:
-                ao(runtime, node);
+                AerolineasOtrosCargosTemplate(runtime, node);
                 return;
             case 36:
-                ap(runtime, node);
+                AerolineasCargoTemplate(runtime, node);
                 return;
             case 37:
-                aq(runtime, node);
+                ValesdedespensaValesDeDespensaTemplate(runtime, node);
                 return;
             case 38:
-                ar(runtime, node);
+                ValesdedespensaConceptosTemplate(runtime, node);
                 return;
             case 39:
-                at(runtime, node);
+                ValesdedespensaConceptoTemplate(runtime, node);
                 return;
             case 40:
-                au(runtime, node);
+                ConsumodecombustiblesConsumoDeCombustiblesTemplate(runtime, node);
                 return;
             case 41:
-                av(runtime, node);
+                ConsumodecombustiblesConceptosTemplate(runtime, node);
                 return;
             case 42:
-                aw(runtime, node);
+                ConsumodecombustiblesConceptoConsumoDeCombustiblesTemplate(runtime, node);
                 return;
             case 43:
-                ax(runtime, node);
+                ConsumodecombustiblesDeterminadosTemplate(runtime, node);
                 return;
             case 44:
-                ay(runtime, node);
+                ConsumodecombustiblesDeterminadoTemplate(runtime, node);
                 return;
             case 45:
-                az(runtime, node);
+                NotariospublicosNotariosPublicosTemplate(runtime, node);
                 return;
             case 46:
-                ba(runtime, node);
+                NotariospublicosDescInmueblesTemplate(runtime, node);
                 return;
             case 47:
-                bb(runtime, node);
+                NotariospublicosDescInmuebleTemplate(runtime, node);
                 return;
             case 48:
-                bc(runtime, node);
+                NotariospublicosDatosOperacionTemplate(runtime, node);
                 return;
             case 49:
-                bd(runtime, node);
+                NotariospublicosDatosNotarioTemplate(runtime, node);
                 return;
             case 50:
-                be(runtime, node);
+                NotariospublicosDatosEnajenanteTemplate(runtime, node);
                 return;
             case 51:
-                bf(runtime, node);
+                NotariospublicosDatosUnEnajenanteTemplate(runtime, node);
                 return;
             case 52:
-                bg(runtime, node);
+                NotariospublicosDatosEnajenantesCopSCTemplate(runtime, node);
                 return;
             case 53:
-                bh(runtime, node);
+                NotariospublicosDatosEnajenanteCopSCTemplate(runtime, node);
                 return;
             case 54:
-                bi(runtime, node);
+                NotariospublicosDatosAdquirienteTemplate(runtime, node);
                 return;
             case 55:
-                bj(runtime, node);
+                NotariospublicosDatosUnAdquirienteTemplate(runtime, node);
                 return;
             case 56:
-                bk(runtime, node);
+                NotariospublicosDatosAdquirientesCopSCTemplate(runtime, node);
                 return;
             case 57:
-                bl(runtime, node);
+                NotariospublicosDatosAdquirienteCopSCTemplate(runtime, node);
                 return;
             case 58:
-                bn(runtime, node);
+                VehiculousadoVehiculoUsadoTemplate(runtime, node);
                 return;
             case 59:
-                bo(runtime, node);
+                VehiculousadoInformacionAduaneraTemplate(runtime, node);
                 return;
             case 60:
-                bp(runtime, node);
+                ServicioparcialParcialesconstruccionTemplate(runtime, node);
                 return;
             case 61:
-                bq(runtime, node);
+                ServicioparcialInmuebleTemplate(runtime, node);
                 return;
             case 62:
-                br(runtime, node);
+                DecretoRenovacionysustitucionvehiculosTemplate(runtime, node);
                 return;
             case 63:
-                bs(runtime, node);
+                DecretoDecretoRenovVehicularTemplate(runtime, node);
                 return;
             case 64:
-                bt(runtime, node);
+                DecretoDecretoSustitVehicularTemplate(runtime, node);
                 return;
             case 65:
-                bu(runtime, node);
+                DecretoVehiculosUsadosEnajenadoPermAlFabTemplate(runtime, node);
                 return;
             case 66:
-                bv(runtime, node);
+                DecretoVehiculoNuvoSemEnajenadoFabAlPermTemplate(runtime, node);
                 return;
             case 67:
-                bw(runtime, node);
+                DecretoVehiculoUsadoEnajenadoPermAlFabTemplate(runtime, node);
                 return;
             case 68:
-                bx(runtime, node);
+                DestruccionCertificadodedestruccionTemplate(runtime, node);
                 return;
             case 69:
-                bz(runtime, node);
+                DestruccionVehiculoDestruidoTemplate(runtime, node);
                 return;
             case 70:
-                ca(runtime, node);
+                DestruccionInformacionAduaneraTemplate(runtime, node);
                 return;
             case 71:
-                cb(runtime, node);
+                ObrasarteObrasarteantiguedadesTemplate(runtime, node);
                 return;
             case 72:
-                cc(runtime, node);
+                Cce11ComercioExteriorTemplate(runtime, node);
                 return;
             case 73:
-                cd(runtime, node);
+                Cce11EmisorTemplate(runtime, node);
                 return;
             case 74:
-                ce(runtime, node);
+                Cce11PropietarioTemplate(runtime, node);
                 return;
             case 75:
-                cf(runtime, node);
+                Cce11ReceptorTemplate(runtime, node);
                 return;
             case 76:
-                cg(runtime, node);
+                Cce11DestinatarioTemplate(runtime, node);
                 return;
             case 77:
-                ch(runtime, node);
+                Cce11MercanciasTemplate(runtime, node);
                 return;
             case 78:
-                ci(runtime, node);
+                Cce11DomicilioTemplate(runtime, node);
                 return;
             case 79:
-                cj(runtime, node);
+                Cce11MercanciaTemplate(runtime, node);
                 return;
             case 80:
-                ck(runtime, node);
+                Cce11DescripcionesEspecificasTemplate(runtime, node);
                 return;
             case 81:
-                cl(runtime, node);
+                IneINETemplate(runtime, node);
                 return;
             case 82:
-                cm(runtime, node);
+                IneEntidadTemplate(runtime, node);
                 return;
             case 83:
-                cn(runtime, node);
+                IneContabilidadTemplate(runtime, node);
                 return;
             case 84:
-                co(runtime, node);
+                IeduInstEducativasTemplate(runtime, node);
                 return;
             case 85:
-                cp(runtime, node);
+                VentavehiculosVentaVehiculosTemplate(runtime, node);
                 return;
             case 86:
-                cq(runtime, node);
+                VentavehiculosInformacionAduaneraTemplate(runtime, node);
                 return;
             case 87:
-                cr(runtime, node);
+                TercerosPorCuentadeTercerosTemplate(runtime, node);
                 return;
             case 88:
-                cs(runtime, node);
+                TercerosRetencionTemplate(runtime, node);
                 return;
             case 89:
-                ct(runtime, node);
+                TercerosTrasladoTemplate(runtime, node);
                 return;
             case 90:
-                cu(runtime, node);
+                TercerosInformacionAduaneraTemplate(runtime, node);
                 return;
             case 91:
-                cv(runtime, node);
+                TercerosCuentaPredialTemplate(runtime, node);
                 return;
             case 92:
-                cw(runtime, node);
+                TercerosInformacionFiscalTerceroTemplate(runtime, node);
                 return;
             case 93:
-                cx(runtime, node);
+                Pago10PagosTemplate(runtime, node);
                 return;
             case 94:
-                cy(runtime, node);
+                Pago10PagoTemplate(runtime, node);
                 return;
             case 95:
-                cz(runtime, node);
+                Pago10DoctoRelacionadoTemplate(runtime, node);
                 return;
             case 96:
-                da(runtime, node);
+                Pago10ImpuestosTemplate(runtime, node);
                 return;
             case 97:
-                db(runtime, node);
+                Pago10RetencionesTemplate(runtime, node);
                 return;
             case 98:
-                dc(runtime, node);
+                Pago10TrasladosTemplate(runtime, node);
                 return;
             case 99:
-                dd(runtime, node);
+                Pago10RetencionTemplate(runtime, node);
                 return;
             case 100:
-                de(runtime, node);
+                Pago10TrasladoTemplate(runtime, node);
                 return;
             case 101:
-                df(runtime, node);
+                DetallistaDetallistaTemplate(runtime, node);
                 return;
             case 102:
-                dh(runtime, node);
+                CfdiComprobanteTemplate(runtime, node);
                 return;
             case 103:
-                di(runtime, node);
+                CfdiCfdiRelacionadosTemplate(runtime, node);
                 return;
             case 104:
-                dj(runtime, node);
+                CfdiEmisorTemplate(runtime, node);
                 return;
             case 105:
-                dk(runtime, node);
+                CfdiReceptorTemplate(runtime, node);
                 return;
             case 106:
-                dl(runtime, node);
+                CfdiConceptosTemplate(runtime, node);
                 return;
             case 107:
-                dm(runtime, node);
+                CfdiConceptoTemplate(runtime, node);
                 return;
             case 108:
-                dn(runtime, node);
+                CfdiInformacionAduaneraTemplate(runtime, node);
                 return;
             case 109:
-                dp(runtime, node);
+                CfdiCuentaPredialTemplate(runtime, node);
                 return;
             case 110:
-                dq(runtime, node);
+                CfdiComplementoConceptoTemplate(runtime, node);
                 return;
             case 111:
-                dr(runtime, node);
+                CfdiParteTemplate(runtime, node);
                 return;
             case 112:
-                ds(runtime, node);
+                CfdiComplementoTemplate(runtime, node);
                 return;
             case 113:
-                ComprobanteTemplate(runtime, node);
+                CfdiImpuestosTemplate(runtime, node);
                 return;
             case 114:
-                bm(runtime, node);
+                VehiculousadoRootTemplate(runtime, node);
                 return;
             case 115:
-                dg(runtime, node);
+                RootTemplate(runtime, node);
                 return;
             default:
                 if ((((1 << ((int)(node.NodeType) & 31)) 

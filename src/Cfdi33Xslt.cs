@@ -17,7 +17,7 @@ public static partial class Cfdi33Xslt
 	/// ecc11:EstadoDeCuentaCombustible: Version, TipoOperacion, NumeroDeCuenta, SubTotal, Total, then
 	/// its Conceptos.
 	/// </summary>
-	private static void e(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Ecc11EstadoDeCuentaCombustibleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 2));
@@ -30,7 +30,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ecc11:Conceptos: its ConceptoEstadoDeCuentaCombustible.
 	/// </summary>
-	private static void f(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Ecc11ConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 7, 8));
 	}
@@ -38,7 +38,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ecc11:Traslados: its Traslado.
 	/// </summary>
-	private static void g(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Ecc11TrasladosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 7, 9));
 	}
@@ -46,7 +46,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ecc11:ConceptoEstadoDeCuentaCombustible: Identificador to Importe, 12 fields, then its Traslados.
 	/// </summary>
-	private static void h(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Ecc11ConceptoEstadoDeCuentaCombustibleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 10));
 		Requerido(s, Attribute(s, navigator, 11));
@@ -66,7 +66,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ecc11:Traslado: Impuesto, TasaoCuota, Importe.
 	/// </summary>
-	private static void i(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Ecc11TrasladoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 23));
 		Requerido(s, Attribute(s, navigator, 24));
@@ -76,7 +76,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// donat:Donatarias: version, noAutorizacion, fechaAutorizacion, leyenda.
 	/// </summary>
-	private static void j(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DonatDonatariasTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 26));
@@ -87,7 +87,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// divisas:Divisas: version, tipoOperacion.
 	/// </summary>
-	private static void k(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DivisasDivisasTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 29));
@@ -97,7 +97,7 @@ public static partial class Cfdi33Xslt
 	/// implocal:ImpuestosLocales: version, TotaldeRetenciones, TotaldeTraslados, then the fields of its
 	/// RetencionesLocales and TrasladosLocales.
 	/// </summary>
-	private static void l(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ImplocalImpuestosLocalesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 30));
@@ -119,7 +119,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// leyendasFisc:LeyendasFiscales: version, then its Leyenda.
 	/// </summary>
-	private static void m(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void LeyendasFiscLeyendasFiscalesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		ApplyTemplates(s, Children(s, navigator, 40, 39));
@@ -128,7 +128,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// leyendasFisc:Leyenda: disposicionFiscal, norma, textoLeyenda.
 	/// </summary>
-	private static void n(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void LeyendasFiscLeyendaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 41));
 		Opcional(s, Attribute(s, navigator, 42));
@@ -138,7 +138,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// pfic:PFintegranteCoordinado: version, ClaveVehicular, Placa, RFCPF.
 	/// </summary>
-	private static void o(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void PficPFintegranteCoordinadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 44));
@@ -149,7 +149,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// tpe:TuristaPasajeroExtranjero: version, fechadeTransito, tipoTransito, then its datosTransito.
 	/// </summary>
-	private static void p(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TpeTuristaPasajeroExtranjeroTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 47));
@@ -160,7 +160,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// tpe:datosTransito: Via to IdTransporte, 6 fields.
 	/// </summary>
-	private static void q(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TpeDatosTransitoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 51));
 		Requerido(s, Attribute(s, navigator, 52));
@@ -174,7 +174,7 @@ public static partial class Cfdi33Xslt
 	/// nomina12:Nomina: Version to TotalOtrosPagos, 9 fields, then its Emisor, Receptor, Percepciones,
 	/// Deducciones, OtrosPagos and Incapacidades.
 	/// </summary>
-	private static void r(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12NominaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 57));
@@ -196,7 +196,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:Emisor: Curp, RegistroPatronal, RfcPatronOrigen, then its EntidadSNCF.
 	/// </summary>
-	private static void t(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12EmisorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 72));
 		Opcional(s, Attribute(s, navigator, 73));
@@ -207,7 +207,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:EntidadSNCF: OrigenRecurso, MontoRecursoPropio.
 	/// </summary>
-	private static void u(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12EntidadSNCFTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 76));
 		Opcional(s, Attribute(s, navigator, 77));
@@ -216,7 +216,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:Receptor: Curp to ClaveEntFed, 18 fields, then its SubContratacion.
 	/// </summary>
-	private static void v(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12ReceptorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 72));
 		Opcional(s, Attribute(s, navigator, 78));
@@ -242,7 +242,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:SubContratacion: RfcLabora, PorcentajeTiempo.
 	/// </summary>
-	private static void w(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12SubContratacionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 96));
 		Requerido(s, Attribute(s, navigator, 97));
@@ -253,7 +253,7 @@ public static partial class Cfdi33Xslt
 	/// TotalGravado, TotalExento, then its Percepcion, JubilacionPensionRetiro and
 	/// SeparacionIndemnizacion.
 	/// </summary>
-	private static void x(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12PercepcionesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 98));
 		Opcional(s, Attribute(s, navigator, 99));
@@ -269,7 +269,7 @@ public static partial class Cfdi33Xslt
 	/// nomina12:Percepcion: TipoPercepcion, Clave, Concepto, ImporteGravado, ImporteExento, then its
 	/// AccionesOTitulos and HorasExtra.
 	/// </summary>
-	private static void y(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12PercepcionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 106));
 		Requerido(s, Attribute(s, navigator, 107));
@@ -283,7 +283,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:AccionesOTitulos: ValorMercado, PrecioAlOtorgarse.
 	/// </summary>
-	private static void z(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12AccionesOTitulosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 113));
 		Requerido(s, Attribute(s, navigator, 114));
@@ -292,7 +292,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:HorasExtra: Dias, TipoHoras, HorasExtra, ImportePagado.
 	/// </summary>
-	private static void aa(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12HorasExtraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 115));
 		Requerido(s, Attribute(s, navigator, 116));
@@ -304,7 +304,7 @@ public static partial class Cfdi33Xslt
 	/// nomina12:JubilacionPensionRetiro: TotalUnaExhibicion, TotalParcialidad, MontoDiario,
 	/// IngresoAcumulable, IngresoNoAcumulable.
 	/// </summary>
-	private static void ab(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12JubilacionPensionRetiroTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 118));
 		Opcional(s, Attribute(s, navigator, 119));
@@ -317,7 +317,7 @@ public static partial class Cfdi33Xslt
 	/// nomina12:SeparacionIndemnizacion: TotalPagado, NumAñosServicio, UltimoSueldoMensOrd,
 	/// IngresoAcumulable, IngresoNoAcumulable.
 	/// </summary>
-	private static void ac(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12SeparacionIndemnizacionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 123));
 		Requerido(s, Attribute(s, navigator, 124));
@@ -329,7 +329,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:Deducciones: TotalOtrasDeducciones, TotalImpuestosRetenidos, then its Deduccion.
 	/// </summary>
-	private static void ad(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12DeduccionesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 126));
 		Opcional(s, Attribute(s, navigator, 127));
@@ -339,7 +339,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:Deduccion: TipoDeduccion, Clave, Concepto, Importe.
 	/// </summary>
-	private static void ae(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12DeduccionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 129));
 		Requerido(s, Attribute(s, navigator, 107));
@@ -350,7 +350,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:OtrosPagos: its OtroPago.
 	/// </summary>
-	private static void af(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12OtrosPagosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 66, 130));
 	}
@@ -359,7 +359,7 @@ public static partial class Cfdi33Xslt
 	/// nomina12:OtroPago: TipoOtroPago, Clave, Concepto, Importe, then its SubsidioAlEmpleo and
 	/// CompensacionSaldosAFavor.
 	/// </summary>
-	private static void ag(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12OtroPagoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 131));
 		Requerido(s, Attribute(s, navigator, 107));
@@ -372,7 +372,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:SubsidioAlEmpleo: SubsidioCausado.
 	/// </summary>
-	private static void ah(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12SubsidioAlEmpleoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 134));
 	}
@@ -380,7 +380,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:CompensacionSaldosAFavor: SaldoAFavor, Año, RemanenteSalFav.
 	/// </summary>
-	private static void ai(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12CompensacionSaldosAFavorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 135));
 		Requerido(s, Attribute(s, navigator, 136));
@@ -390,7 +390,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:Incapacidades: its Incapacidad.
 	/// </summary>
-	private static void aj(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12IncapacidadesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 66, 138));
 	}
@@ -398,7 +398,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// nomina12:Incapacidad: DiasIncapacidad, TipoIncapacidad, ImporteMonetario.
 	/// </summary>
-	private static void ak(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Nomina12IncapacidadTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 139));
 		Requerido(s, Attribute(s, navigator, 140));
@@ -408,7 +408,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// registrofiscal:CFDIRegistroFiscal: Version, Folio.
 	/// </summary>
-	private static void al(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void RegistrofiscalCFDIRegistroFiscalTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 142));
@@ -417,7 +417,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// pagoenespecie:PagoEnEspecie: Version to PzaArtDim, 7 fields.
 	/// </summary>
-	private static void am(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void PagoenespeciePagoEnEspecieTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 143));
@@ -431,7 +431,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// aerolineas:Aerolineas: Version, TUA, then its OtrosCargos.
 	/// </summary>
-	private static void an(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void AerolineasAerolineasTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 149));
@@ -441,7 +441,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// aerolineas:OtrosCargos: TotalCargos, then its Cargo.
 	/// </summary>
-	private static void ao(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void AerolineasOtrosCargosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 152));
 		ApplyTemplates(s, Children(s, navigator, 151, 153));
@@ -450,7 +450,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// aerolineas:Cargo: CodigoCargo, Importe.
 	/// </summary>
-	private static void ap(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void AerolineasCargoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 154));
 		Requerido(s, Attribute(s, navigator, 21));
@@ -460,7 +460,7 @@ public static partial class Cfdi33Xslt
 	/// valesdedespensa:ValesDeDespensa: version, tipoOperacion, registroPatronal, numeroDeCuenta,
 	/// total, then its Conceptos.
 	/// </summary>
-	private static void aq(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ValesdedespensaValesDeDespensaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 29));
@@ -473,7 +473,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// valesdedespensa:Conceptos: its Concepto.
 	/// </summary>
-	private static void ar(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ValesdedespensaConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 158, 108));
 	}
@@ -481,7 +481,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// valesdedespensa:Concepto: identificador to importe, 7 fields.
 	/// </summary>
-	private static void at(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ValesdedespensaConceptoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 159));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -496,7 +496,7 @@ public static partial class Cfdi33Xslt
 	/// consumodecombustibles:ConsumoDeCombustibles: version, tipoOperacion, numeroDeCuenta, subTotal,
 	/// total, then its Conceptos.
 	/// </summary>
-	private static void au(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumodecombustiblesConsumoDeCombustiblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 29));
@@ -509,7 +509,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// consumodecombustibles:Conceptos: its ConceptoConsumoDeCombustibles.
 	/// </summary>
-	private static void av(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumodecombustiblesConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 167, 168));
 	}
@@ -518,7 +518,7 @@ public static partial class Cfdi33Xslt
 	/// consumodecombustibles:ConceptoConsumoDeCombustibles: identificador to importe, 9 fields, then
 	/// its Determinados.
 	/// </summary>
-	private static void aw(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumodecombustiblesConceptoConsumoDeCombustiblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 159));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -535,7 +535,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// consumodecombustibles:Determinados: its Determinado.
 	/// </summary>
-	private static void ax(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumodecombustiblesDeterminadosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 167, 175));
 	}
@@ -543,7 +543,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// consumodecombustibles:Determinado: impuesto, tasa, importe.
 	/// </summary>
-	private static void ay(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumodecombustiblesDeterminadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 176));
 		Requerido(s, Attribute(s, navigator, 177));
@@ -554,7 +554,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:NotariosPublicos: Version, then its DescInmuebles, DatosOperacion,
 	/// DatosNotario, DatosEnajenante and DatosAdquiriente.
 	/// </summary>
-	private static void az(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosNotariosPublicosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		ApplyTemplates(s, Children(s, navigator, 179, 178));
@@ -567,7 +567,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DescInmuebles: its DescInmueble.
 	/// </summary>
-	private static void ba(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDescInmueblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 179, 184));
 	}
@@ -575,7 +575,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DescInmueble: TipoInmueble to CodigoPostal, 11 fields.
 	/// </summary>
-	private static void bb(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDescInmuebleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 185));
 		Requerido(s, Attribute(s, navigator, 186));
@@ -594,7 +594,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:DatosOperacion: NumInstrumentoNotarial, FechaInstNotarial, MontoOperacion,
 	/// Subtotal, IVA.
 	/// </summary>
-	private static void bc(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosOperacionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 196));
 		Requerido(s, Attribute(s, navigator, 197));
@@ -606,7 +606,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosNotario: CURP, NumNotaria, EntidadFederativa, Adscripcion.
 	/// </summary>
-	private static void bd(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosNotarioTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 201));
 		Requerido(s, Attribute(s, navigator, 202));
@@ -618,7 +618,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:DatosEnajenante: CoproSocConyugalE, then its DatosUnEnajenante and
 	/// DatosEnajenantesCopSC.
 	/// </summary>
-	private static void be(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosEnajenanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 205));
 		ApplyTemplates(s, Children(s, navigator, 179, 206));
@@ -628,7 +628,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosUnEnajenante: Nombre, ApellidoPaterno, ApellidoMaterno, RFC, CURP.
 	/// </summary>
-	private static void bf(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosUnEnajenanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Requerido(s, Attribute(s, navigator, 209));
@@ -640,7 +640,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosEnajenantesCopSC: its DatosEnajenanteCopSC.
 	/// </summary>
-	private static void bg(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosEnajenantesCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 179, 212));
 	}
@@ -648,7 +648,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosEnajenanteCopSC: Nombre to Porcentaje, 6 fields.
 	/// </summary>
-	private static void bh(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosEnajenanteCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Opcional(s, Attribute(s, navigator, 209));
@@ -662,7 +662,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:DatosAdquiriente: CoproSocConyugalE, then its DatosUnAdquiriente and
 	/// DatosAdquirientesCopSC.
 	/// </summary>
-	private static void bi(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosAdquirienteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 205));
 		ApplyTemplates(s, Children(s, navigator, 179, 214));
@@ -672,7 +672,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosUnAdquiriente: Nombre, ApellidoPaterno, ApellidoMaterno, RFC, CURP.
 	/// </summary>
-	private static void bj(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosUnAdquirienteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Opcional(s, Attribute(s, navigator, 209));
@@ -684,7 +684,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosAdquirientesCopSC: its DatosAdquirienteCopSC.
 	/// </summary>
-	private static void bk(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosAdquirientesCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 179, 216));
 	}
@@ -692,7 +692,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosAdquirienteCopSC: Nombre to Porcentaje, 6 fields.
 	/// </summary>
-	private static void bl(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariospublicosDatosAdquirienteCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Opcional(s, Attribute(s, navigator, 209));
@@ -705,7 +705,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// vehiculousado:VehiculoUsado: Version to valor, 11 fields, then its InformacionAduanera.
 	/// </summary>
-	private static void bn(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VehiculousadoVehiculoUsadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 219));
@@ -724,7 +724,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// vehiculousado:InformacionAduanera: numero, fecha, aduana.
 	/// </summary>
-	private static void bo(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VehiculousadoInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 230));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -734,7 +734,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// servicioparcial:parcialesconstruccion: Version, NumPerLicoAut, then its Inmueble.
 	/// </summary>
-	private static void bp(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ServicioparcialParcialesconstruccionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 232));
@@ -744,7 +744,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// servicioparcial:Inmueble: Calle to CodigoPostal, 9 fields.
 	/// </summary>
-	private static void bq(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ServicioparcialInmuebleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 186));
 		Opcional(s, Attribute(s, navigator, 187));
@@ -761,7 +761,7 @@ public static partial class Cfdi33Xslt
 	/// decreto:renovacionysustitucionvehiculos: Version, TipoDeDecreto, then its DecretoRenovVehicular
 	/// and DecretoSustitVehicular.
 	/// </summary>
-	private static void br(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DecretoRenovacionysustitucionvehiculosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 235));
@@ -773,7 +773,7 @@ public static partial class Cfdi33Xslt
 	/// decreto:DecretoRenovVehicular: VehEnaj, then its VehiculosUsadosEnajenadoPermAlFab and
 	/// VehiculoNuvoSemEnajenadoFabAlPerm.
 	/// </summary>
-	private static void bs(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DecretoDecretoRenovVehicularTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 239));
 		ApplyTemplates(s, Children(s, navigator, 237, 240));
@@ -784,7 +784,7 @@ public static partial class Cfdi33Xslt
 	/// decreto:DecretoSustitVehicular: VehEnaj, then its VehiculoUsadoEnajenadoPermAlFab and
 	/// VehiculoNuvoSemEnajenadoFabAlPerm.
 	/// </summary>
-	private static void bt(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DecretoDecretoSustitVehicularTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 239));
 		ApplyTemplates(s, Children(s, navigator, 237, 242));
@@ -794,7 +794,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// decreto:VehiculosUsadosEnajenadoPermAlFab: PrecioVehUsado to Foliofiscal, 15 fields.
 	/// </summary>
-	private static void bu(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DecretoVehiculosUsadosEnajenadoPermAlFabTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 243));
 		Requerido(s, Attribute(s, navigator, 244));
@@ -816,7 +816,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// decreto:VehiculoNuvoSemEnajenadoFabAlPerm: Año, Modelo, NumPlacas, RFC.
 	/// </summary>
-	private static void bv(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DecretoVehiculoNuvoSemEnajenadoFabAlPermTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 136));
 		Opcional(s, Attribute(s, navigator, 247));
@@ -827,7 +827,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// decreto:VehiculoUsadoEnajenadoPermAlFab: PrecioVehUsado to Foliofiscal, 16 fields.
 	/// </summary>
-	private static void bw(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DecretoVehiculoUsadoEnajenadoPermAlFabTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 243));
 		Requerido(s, Attribute(s, navigator, 244));
@@ -851,7 +851,7 @@ public static partial class Cfdi33Xslt
 	/// destruccion:certificadodedestruccion: Version, Serie, NumFolDesVeh, then its VehiculoDestruido
 	/// and InformacionAduanera.
 	/// </summary>
-	private static void bx(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DestruccionCertificadodedestruccionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 257));
@@ -863,7 +863,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// destruccion:VehiculoDestruido: Marca to NumFolTarjCir, 9 fields.
 	/// </summary>
-	private static void bz(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DestruccionVehiculoDestruidoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 245));
 		Requerido(s, Attribute(s, navigator, 246));
@@ -879,7 +879,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// destruccion:InformacionAduanera: NumPedImp, Fecha, Aduana.
 	/// </summary>
-	private static void ca(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DestruccionInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 261));
 		Requerido(s, Attribute(s, navigator, 11));
@@ -889,7 +889,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// obrasarte:obrasarteantiguedades: Version to CaracterísticasDeObraoPieza, 9 fields.
 	/// </summary>
-	private static void cb(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ObrasarteObrasarteantiguedadesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 262));
@@ -906,7 +906,7 @@ public static partial class Cfdi33Xslt
 	/// cce11:ComercioExterior: Version to TotalUSD, 12 fields, then its Emisor, Propietario, Receptor,
 	/// Destinatario and Mercancias.
 	/// </summary>
-	private static void cc(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11ComercioExteriorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Opcional(s, Attribute(s, navigator, 268));
@@ -930,7 +930,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:Emisor: Curp, then its Domicilio.
 	/// </summary>
-	private static void cd(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11EmisorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 72));
 		ApplyTemplates(s, Children(s, navigator, 278, 282));
@@ -939,7 +939,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:Propietario: NumRegIdTrib, ResidenciaFiscal.
 	/// </summary>
-	private static void ce(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11PropietarioTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 283));
 		Requerido(s, Attribute(s, navigator, 284));
@@ -948,7 +948,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:Receptor: NumRegIdTrib, then its Domicilio.
 	/// </summary>
-	private static void cf(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11ReceptorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 283));
 		ApplyTemplates(s, Children(s, navigator, 278, 282));
@@ -957,7 +957,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:Destinatario: NumRegIdTrib, Nombre, then its Domicilio.
 	/// </summary>
-	private static void cg(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11DestinatarioTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Opcional(s, Attribute(s, navigator, 283));
 		Opcional(s, Attribute(s, navigator, 208));
@@ -967,7 +967,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:Mercancias: its Mercancia.
 	/// </summary>
-	private static void ch(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11MercanciasTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 278, 285));
 	}
@@ -975,7 +975,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:Domicilio: Calle to CodigoPostal, 10 fields.
 	/// </summary>
-	private static void ci(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11DomicilioTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 186));
 		Opcional(s, Attribute(s, navigator, 286));
@@ -992,7 +992,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:Mercancia: NoIdentificacion to ValorDolares, 6 fields, then its DescripcionesEspecificas.
 	/// </summary>
-	private static void cj(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11MercanciaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 16));
 		Opcional(s, Attribute(s, navigator, 288));
@@ -1006,7 +1006,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cce11:DescripcionesEspecificas: Marca, Modelo, SubModelo, NumeroSerie.
 	/// </summary>
-	private static void ck(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Cce11DescripcionesEspecificasTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 245));
 		Opcional(s, Attribute(s, navigator, 247));
@@ -1017,7 +1017,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ine:INE: Version, TipoProceso, TipoComite, IdContabilidad, then its Entidad.
 	/// </summary>
-	private static void cl(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void IneINETemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 296));
@@ -1029,7 +1029,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ine:Entidad: ClaveEntidad, Ambito, then its Contabilidad.
 	/// </summary>
-	private static void cm(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void IneEntidadTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 301));
 		Opcional(s, Attribute(s, navigator, 302));
@@ -1039,7 +1039,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ine:Contabilidad: IdContabilidad.
 	/// </summary>
-	private static void cn(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void IneContabilidadTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 298));
 	}
@@ -1047,7 +1047,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// iedu:instEducativas: version to rfcPago, 6 fields.
 	/// </summary>
-	private static void co(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void IeduInstEducativasTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 304));
@@ -1062,7 +1062,7 @@ public static partial class Cfdi33Xslt
 	/// InformacionAduanera
 	/// at any depth.
 	/// </summary>
-	private static void cp(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VentavehiculosVentaVehiculosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 44));
@@ -1074,7 +1074,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ventavehiculos:InformacionAduanera: numero, fecha, aduana.
 	/// </summary>
-	private static void cq(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VentavehiculosInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 230));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -1087,7 +1087,7 @@ public static partial class Cfdi33Xslt
 	/// any depth, its CuentaPredial, and Retencion and Traslado from Retenciones and Traslados at any
 	/// depth.
 	/// </summary>
-	private static void cr(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TercerosPorCuentadeTercerosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 161));
@@ -1102,7 +1102,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// terceros:Retencion: impuesto, importe.
 	/// </summary>
-	private static void cs(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TercerosRetencionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 176));
 		Requerido(s, Attribute(s, navigator, 165));
@@ -1111,7 +1111,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// terceros:Traslado: impuesto, tasa, importe.
 	/// </summary>
-	private static void ct(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TercerosTrasladoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 176));
 		Requerido(s, Attribute(s, navigator, 177));
@@ -1121,7 +1121,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// terceros:InformacionAduanera: numero, fecha, aduana.
 	/// </summary>
-	private static void cu(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TercerosInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 230));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -1131,7 +1131,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// terceros:CuentaPredial: numero.
 	/// </summary>
-	private static void cv(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TercerosCuentaPredialTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 230));
 	}
@@ -1139,7 +1139,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// terceros:InformacionFiscalTercero: calle to codigoPostal, 10 fields.
 	/// </summary>
-	private static void cw(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void TercerosInformacionFiscalTerceroTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 315));
 		Opcional(s, Attribute(s, navigator, 316));
@@ -1156,7 +1156,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// pago10:Pagos: Version, then its Pago.
 	/// </summary>
-	private static void cx(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10PagosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		ApplyTemplates(s, Children(s, navigator, 326, 325));
@@ -1165,7 +1165,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// pago10:Pago: FechaPago to SelloPago, 15 fields, then its DoctoRelacionado and Impuestos.
 	/// </summary>
-	private static void cy(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10PagoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 58));
 		Requerido(s, Attribute(s, navigator, 327));
@@ -1189,7 +1189,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// pago10:DoctoRelacionado: IdDocumento to ImpSaldoInsoluto, 10 fields.
 	/// </summary>
-	private static void cz(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10DoctoRelacionadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 343));
 		Opcional(s, Attribute(s, navigator, 257));
@@ -1209,7 +1209,7 @@ public static partial class Cfdi33Xslt
 	/// element in turn. The order of the calls sets the order of fields in the original string. The
 	/// invoice is signed over that string, so reordering any step changes the signature.
 	/// </summary>
-	private static void da(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10ImpuestosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
@@ -1263,7 +1263,7 @@ public static partial class Cfdi33Xslt
 	/// Processes each child element of a single name, in document order. With no such children it
 	/// writes nothing.
 	/// </summary>
-	private static void db(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10RetencionesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
@@ -1275,9 +1275,9 @@ public static partial class Cfdi33Xslt
 	}
 
 	/// <summary>
-	/// This has the same shape as db but selects a different child name.
+	/// This has the same shape as Pago10RetencionesTemplate but selects a different child name.
 	/// </summary>
-	private static void dc(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10TrasladosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
@@ -1292,7 +1292,7 @@ public static partial class Cfdi33Xslt
 	/// Writes two attributes in a fixed order. Each is passed to Requerido even when absent, as an empty
 	/// sequence.
 	/// </summary>
-	private static void dd(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10RetencionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
@@ -1325,7 +1325,7 @@ public static partial class Cfdi33Xslt
 	/// Writes four attributes in a fixed order. Each value is handed to Requerido separately, so an absent
 	/// attribute still gets its own call with an empty sequence.
 	/// </summary>
-	private static void de(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void Pago10TrasladoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
@@ -1382,7 +1382,7 @@ public static partial class Cfdi33Xslt
 	/// Writes one attribute, then values drawn from grandchild elements, grouped by grandchild
 	/// name. Grouping follows the order of the passes below, not document order.
 	/// </summary>
-	private static void df(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void DetallistaDetallistaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
@@ -1552,7 +1552,7 @@ public static partial class Cfdi33Xslt
 	/// document's top-level element or elements, then a closing "||". The closing bars are written
 	/// even if nothing matches in between.
 	/// </summary>
-	private static void dg(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void RootTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		output.WriteString("|");
@@ -1577,7 +1577,7 @@ public static partial class Cfdi33Xslt
 	/// elements by name. Both the attribute order and the Requerido and Opcional choice for each attribute decide
 	/// the exact text that gets signed.
 	/// </summary>
-	private static void dh(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiComprobanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
@@ -1824,7 +1824,7 @@ public static partial class Cfdi33Xslt
 	/// Writes one attribute of the current element. Then, for each child of a given name in
 	/// document order, it writes one attribute of that child.
 	/// </summary>
-	private static void di(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiCfdiRelacionadosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
@@ -1867,7 +1867,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:Emisor: Rfc, Nombre, RegimenFiscal.
 	/// </summary>
-	private static void dj(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiEmisorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 12));
 		Opcional(s, Attribute(s, navigator, 208));
@@ -1877,7 +1877,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:Receptor: Rfc, Nombre, ResidenciaFiscal, NumRegIdTrib, UsoCFDI.
 	/// </summary>
-	private static void dk(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiReceptorTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 12));
 		Opcional(s, Attribute(s, navigator, 208));
@@ -1889,7 +1889,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:Conceptos: its Concepto.
 	/// </summary>
-	private static void dl(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 368, 108));
 	}
@@ -1899,7 +1899,7 @@ public static partial class Cfdi33Xslt
 	/// fields, then its
 	/// InformacionAduanera, CuentaPredial and ComplementoConcepto, and Parte at any depth.
 	/// </summary>
-	private static void dm(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiConceptoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 386));
 		Opcional(s, Attribute(s, navigator, 16));
@@ -1935,7 +1935,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:InformacionAduanera: NumeroPedimento.
 	/// </summary>
-	private static void dn(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 392));
 	}
@@ -1943,7 +1943,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:CuentaPredial: Numero.
 	/// </summary>
-	private static void dp(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiCuentaPredialTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 393));
 	}
@@ -1951,7 +1951,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:ComplementoConcepto: applies templates to each child element, the concept's complements.
 	/// </summary>
-	private static void dq(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiComplementoConceptoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, navigator.SelectChildren(XPathNodeType.Element).Cast<XPathNavigator>());
 	}
@@ -1959,7 +1959,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:Parte: ClaveProdServ to Importe, 7 fields, then InformacionAduanera at any depth.
 	/// </summary>
-	private static void dr(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiParteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 386));
 		Opcional(s, Attribute(s, navigator, 16));
@@ -1974,16 +1974,16 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// cfdi:Complemento: applies templates to each child element, the invoice's complements.
 	/// </summary>
-	private static void ds(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void CfdiComplementoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, navigator.SelectChildren(XPathNodeType.Element).Cast<XPathNavigator>());
 	}
 
 	/// <summary>
-	/// Applies templates to the vehiculousado document element, between the framing bars, as dg does
-	/// for cfdi:Comprobante.
+	/// Applies templates to the vehiculousado document element, between the framing bars, as
+	/// RootTemplate does for cfdi:Comprobante.
 	/// </summary>
-	private static void bm(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VehiculousadoRootTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		s.Output.WriteString("|");
 		XPathNavigator root = SyncToNavigator(null, navigator);
@@ -2068,7 +2068,7 @@ public static partial class Cfdi33Xslt
 	}
 
 	/// <summary>
-	/// The entry point: applies the templates to the input document, whose root selects dg.
+	/// The entry point: applies the templates to the input document, whose root selects RootTemplate.
 	/// </summary>
 	private static void Execute(XmlQueryRuntime runtime)
 	{
