@@ -1,112 +1,112 @@
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "2.0.0.0")]
 public static partial class Cfdi33Xslt {
     
-    private static void CfdiImpuestosTemplate(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator t4comprobanteE41) {
-        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42ContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42AttributeContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term1t1 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term2t2 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term3t3 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42impuestos36333240ContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        System.Xml.Xsl.Runtime.ElementContentIterator t4conceptosE42impuestos333240AttributeContentIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term4t4 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term5t5 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term6t6 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term7t7 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence t4conceptosE42term8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-        System.Xml.XPath.XPathNavigator t4conceptosE42term8t8 = default(System.Xml.XPath.XPathNavigator);
+    private static void CfdiImpuestosTemplate(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.ElementContentIterator retencionesIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.ElementContentIterator retencionIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator1 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator2 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq3 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator3 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.ElementContentIterator trasladosIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.ElementContentIterator trasladoIterator = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator4 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator5 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq6 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator6 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator7 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator xPathNavigator8 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        t4conceptosE42ContentIterator.Create(t4comprobanteE41, runtime.GetAtomizedName(314), runtime.GetAtomizedName(368));
-        while (t4conceptosE42ContentIterator.MoveNext()) {
-            t4conceptosE42AttributeContentIterator.Create(t4conceptosE42ContentIterator.Current, runtime.GetAtomizedName(313), runtime.GetAtomizedName(368));
-            while (t4conceptosE42AttributeContentIterator.MoveNext()) {
+        retencionesIterator.Create(navigator, runtime.GetAtomizedName(314), runtime.GetAtomizedName(368));
+        while (retencionesIterator.MoveNext()) {
+            retencionIterator.Create(retencionesIterator.Current, runtime.GetAtomizedName(313), runtime.GetAtomizedName(368));
+            while (retencionIterator.MoveNext()) {
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term1Runtime = runtime;
-                t4conceptosE42term1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term1);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term1Sequence = t4conceptosE42term1;
-                t4conceptosE42term1t1 = SyncToNavigator(t4conceptosE42term1t1, t4conceptosE42AttributeContentIterator.Current);
-                if (t4conceptosE42term1t1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
-                    term1Sequence.AddClone(t4conceptosE42term1t1);
-                    term1Sequence = t4conceptosE42term1;
+                seq1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq1);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term1Sequence = seq1;
+                xPathNavigator1 = SyncToNavigator(xPathNavigator1, retencionIterator.Current);
+                if (xPathNavigator1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+                    term1Sequence.AddClone(xPathNavigator1);
+                    term1Sequence = seq1;
                 }
-                Requerido(term1Runtime, t4conceptosE42term1);
+                Requerido(term1Runtime, seq1);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term2Runtime = runtime;
-                t4conceptosE42term2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term2);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term2Sequence = t4conceptosE42term2;
-                t4conceptosE42term2t2 = SyncToNavigator(t4conceptosE42term2t2, t4conceptosE42AttributeContentIterator.Current);
-                if (t4conceptosE42term2t2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-                    term2Sequence.AddClone(t4conceptosE42term2t2);
-                    term2Sequence = t4conceptosE42term2;
+                seq2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq2);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term2Sequence = seq2;
+                xPathNavigator2 = SyncToNavigator(xPathNavigator2, retencionIterator.Current);
+                if (xPathNavigator2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                    term2Sequence.AddClone(xPathNavigator2);
+                    term2Sequence = seq2;
                 }
-                Requerido(term2Runtime, t4conceptosE42term2);
+                Requerido(term2Runtime, seq2);
             }
         }
         System.Xml.Xsl.Runtime.XmlQueryRuntime term3Runtime = runtime;
-        t4conceptosE42term3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term3Sequence = t4conceptosE42term3;
-        t4conceptosE42term3t3 = SyncToNavigator(t4conceptosE42term3t3, t4comprobanteE41);
-        if (t4conceptosE42term3t3.MoveToAttribute(runtime.GetAtomizedName(127), runtime.GetAtomizedName(1))) {
-            term3Sequence.AddClone(t4conceptosE42term3t3);
-            term3Sequence = t4conceptosE42term3;
+        seq3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term3Sequence = seq3;
+        xPathNavigator3 = SyncToNavigator(xPathNavigator3, navigator);
+        if (xPathNavigator3.MoveToAttribute(runtime.GetAtomizedName(127), runtime.GetAtomizedName(1))) {
+            term3Sequence.AddClone(xPathNavigator3);
+            term3Sequence = seq3;
         }
-        Opcional(term3Runtime, t4conceptosE42term3);
-        t4conceptosE42impuestos36333240ContentIterator.Create(t4comprobanteE41, runtime.GetAtomizedName(22), runtime.GetAtomizedName(368));
-        while (t4conceptosE42impuestos36333240ContentIterator.MoveNext()) {
-            t4conceptosE42impuestos333240AttributeContentIterator.Create(t4conceptosE42impuestos36333240ContentIterator.Current, runtime.GetAtomizedName(9), runtime.GetAtomizedName(368));
-            while (t4conceptosE42impuestos333240AttributeContentIterator.MoveNext()) {
+        Opcional(term3Runtime, seq3);
+        trasladosIterator.Create(navigator, runtime.GetAtomizedName(22), runtime.GetAtomizedName(368));
+        while (trasladosIterator.MoveNext()) {
+            trasladoIterator.Create(trasladosIterator.Current, runtime.GetAtomizedName(9), runtime.GetAtomizedName(368));
+            while (trasladoIterator.MoveNext()) {
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term4Runtime = runtime;
-                t4conceptosE42term4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term4);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term4Sequence = t4conceptosE42term4;
-                t4conceptosE42term4t4 = SyncToNavigator(t4conceptosE42term4t4, t4conceptosE42impuestos333240AttributeContentIterator.Current);
-                if (t4conceptosE42term4t4.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
-                    term4Sequence.AddClone(t4conceptosE42term4t4);
-                    term4Sequence = t4conceptosE42term4;
+                seq4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq4);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term4Sequence = seq4;
+                xPathNavigator4 = SyncToNavigator(xPathNavigator4, trasladoIterator.Current);
+                if (xPathNavigator4.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+                    term4Sequence.AddClone(xPathNavigator4);
+                    term4Sequence = seq4;
                 }
-                Requerido(term4Runtime, t4conceptosE42term4);
+                Requerido(term4Runtime, seq4);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term5Runtime = runtime;
-                t4conceptosE42term5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term5);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term5Sequence = t4conceptosE42term5;
-                t4conceptosE42term5t5 = SyncToNavigator(t4conceptosE42term5t5, t4conceptosE42impuestos333240AttributeContentIterator.Current);
-                if (t4conceptosE42term5t5.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1))) {
-                    term5Sequence.AddClone(t4conceptosE42term5t5);
-                    term5Sequence = t4conceptosE42term5;
+                seq5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq5);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term5Sequence = seq5;
+                xPathNavigator5 = SyncToNavigator(xPathNavigator5, trasladoIterator.Current);
+                if (xPathNavigator5.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1))) {
+                    term5Sequence.AddClone(xPathNavigator5);
+                    term5Sequence = seq5;
                 }
-                Requerido(term5Runtime, t4conceptosE42term5);
+                Requerido(term5Runtime, seq5);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term6Runtime = runtime;
-                t4conceptosE42term6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term6);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term6Sequence = t4conceptosE42term6;
-                t4conceptosE42term6t6 = SyncToNavigator(t4conceptosE42term6t6, t4conceptosE42impuestos333240AttributeContentIterator.Current);
-                if (t4conceptosE42term6t6.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1))) {
-                    term6Sequence.AddClone(t4conceptosE42term6t6);
-                    term6Sequence = t4conceptosE42term6;
+                seq6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq6);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term6Sequence = seq6;
+                xPathNavigator6 = SyncToNavigator(xPathNavigator6, trasladoIterator.Current);
+                if (xPathNavigator6.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1))) {
+                    term6Sequence.AddClone(xPathNavigator6);
+                    term6Sequence = seq6;
                 }
-                Requerido(term6Runtime, t4conceptosE42term6);
+                Requerido(term6Runtime, seq6);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term7Runtime = runtime;
-                t4conceptosE42term7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term7);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term7Sequence = t4conceptosE42term7;
-                t4conceptosE42term7t7 = SyncToNavigator(t4conceptosE42term7t7, t4conceptosE42impuestos333240AttributeContentIterator.Current);
-                if (t4conceptosE42term7t7.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-                    term7Sequence.AddClone(t4conceptosE42term7t7);
-                    term7Sequence = t4conceptosE42term7;
+                seq7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq7);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term7Sequence = seq7;
+                xPathNavigator7 = SyncToNavigator(xPathNavigator7, trasladoIterator.Current);
+                if (xPathNavigator7.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+                    term7Sequence.AddClone(xPathNavigator7);
+                    term7Sequence = seq7;
                 }
-                Requerido(term7Runtime, t4conceptosE42term7);
+                Requerido(term7Runtime, seq7);
             }
         }
         System.Xml.Xsl.Runtime.XmlQueryRuntime term8Runtime = runtime;
-        t4conceptosE42term8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(t4conceptosE42term8);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term8Sequence = t4conceptosE42term8;
-        t4conceptosE42term8t8 = SyncToNavigator(t4conceptosE42term8t8, t4comprobanteE41);
-        if (t4conceptosE42term8t8.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1))) {
-            term8Sequence.AddClone(t4conceptosE42term8t8);
-            term8Sequence = t4conceptosE42term8;
+        seq8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq8);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term8Sequence = seq8;
+        xPathNavigator8 = SyncToNavigator(xPathNavigator8, navigator);
+        if (xPathNavigator8.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1))) {
+            term8Sequence.AddClone(xPathNavigator8);
+            term8Sequence = seq8;
         }
-        Opcional(term8Runtime, t4conceptosE42term8);
+        Opcional(term8Runtime, seq8);
     }
     
     private static void ApplyTemplates(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator node) {
