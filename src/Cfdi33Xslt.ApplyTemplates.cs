@@ -22,38 +22,31 @@ public static partial class Cfdi33Xslt {
         System.Xml.XPath.XPathNavigator xPathNavigator7 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq8 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator xPathNavigator8 = default(System.Xml.XPath.XPathNavigator);
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         retencionesIterator.Create(navigator, runtime.GetAtomizedName(314), runtime.GetAtomizedName(368));
         while (retencionesIterator.MoveNext()) {
             retencionIterator.Create(retencionesIterator.Current, runtime.GetAtomizedName(313), runtime.GetAtomizedName(368));
             while (retencionIterator.MoveNext()) {
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term1Runtime = runtime;
                 seq1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq1);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term1Sequence = seq1;
                 xPathNavigator1 = SyncToNavigator(xPathNavigator1, retencionIterator.Current);
                 if (xPathNavigator1.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
-                    term1Sequence.AddClone(xPathNavigator1);
-                    term1Sequence = seq1;
+                    seq1.AddClone(xPathNavigator1);
                 }
                 Requerido(term1Runtime, seq1);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term2Runtime = runtime;
                 seq2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq2);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term2Sequence = seq2;
                 xPathNavigator2 = SyncToNavigator(xPathNavigator2, retencionIterator.Current);
                 if (xPathNavigator2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-                    term2Sequence.AddClone(xPathNavigator2);
-                    term2Sequence = seq2;
+                    seq2.AddClone(xPathNavigator2);
                 }
                 Requerido(term2Runtime, seq2);
             }
         }
         System.Xml.Xsl.Runtime.XmlQueryRuntime term3Runtime = runtime;
         seq3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term3Sequence = seq3;
         xPathNavigator3 = SyncToNavigator(xPathNavigator3, navigator);
         if (xPathNavigator3.MoveToAttribute(runtime.GetAtomizedName(127), runtime.GetAtomizedName(1))) {
-            term3Sequence.AddClone(xPathNavigator3);
-            term3Sequence = seq3;
+            seq3.AddClone(xPathNavigator3);
         }
         Opcional(term3Runtime, seq3);
         trasladosIterator.Create(navigator, runtime.GetAtomizedName(22), runtime.GetAtomizedName(368));
@@ -62,49 +55,39 @@ public static partial class Cfdi33Xslt {
             while (trasladoIterator.MoveNext()) {
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term4Runtime = runtime;
                 seq4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq4);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term4Sequence = seq4;
                 xPathNavigator4 = SyncToNavigator(xPathNavigator4, trasladoIterator.Current);
                 if (xPathNavigator4.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
-                    term4Sequence.AddClone(xPathNavigator4);
-                    term4Sequence = seq4;
+                    seq4.AddClone(xPathNavigator4);
                 }
                 Requerido(term4Runtime, seq4);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term5Runtime = runtime;
                 seq5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq5);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term5Sequence = seq5;
                 xPathNavigator5 = SyncToNavigator(xPathNavigator5, trasladoIterator.Current);
                 if (xPathNavigator5.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1))) {
-                    term5Sequence.AddClone(xPathNavigator5);
-                    term5Sequence = seq5;
+                    seq5.AddClone(xPathNavigator5);
                 }
                 Requerido(term5Runtime, seq5);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term6Runtime = runtime;
                 seq6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq6);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term6Sequence = seq6;
                 xPathNavigator6 = SyncToNavigator(xPathNavigator6, trasladoIterator.Current);
                 if (xPathNavigator6.MoveToAttribute(runtime.GetAtomizedName(353), runtime.GetAtomizedName(1))) {
-                    term6Sequence.AddClone(xPathNavigator6);
-                    term6Sequence = seq6;
+                    seq6.AddClone(xPathNavigator6);
                 }
                 Requerido(term6Runtime, seq6);
                 System.Xml.Xsl.Runtime.XmlQueryRuntime term7Runtime = runtime;
                 seq7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq7);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence term7Sequence = seq7;
                 xPathNavigator7 = SyncToNavigator(xPathNavigator7, trasladoIterator.Current);
                 if (xPathNavigator7.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-                    term7Sequence.AddClone(xPathNavigator7);
-                    term7Sequence = seq7;
+                    seq7.AddClone(xPathNavigator7);
                 }
                 Requerido(term7Runtime, seq7);
             }
         }
         System.Xml.Xsl.Runtime.XmlQueryRuntime term8Runtime = runtime;
         seq8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq8);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence term8Sequence = seq8;
         xPathNavigator8 = SyncToNavigator(xPathNavigator8, navigator);
         if (xPathNavigator8.MoveToAttribute(runtime.GetAtomizedName(351), runtime.GetAtomizedName(1))) {
-            term8Sequence.AddClone(xPathNavigator8);
-            term8Sequence = seq8;
+            seq8.AddClone(xPathNavigator8);
         }
         Opcional(term8Runtime, seq8);
     }

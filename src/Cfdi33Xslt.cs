@@ -1211,11 +1211,9 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void Pago10ImpuestosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
 		XmlQueryNodeSequence seq = default(XmlQueryNodeSequence);
 		seq = XmlQueryNodeSequence.CreateOrReuse(seq);
-		XmlQueryNodeSequence target = seq;
 		XPathNavigator xPathNavigator = default(XPathNavigator);
 		// A separate navigator is synced here so that moving to the attribute leaves the caller's
 		// navigator on the element. The child iterators further down still start from that
@@ -1225,20 +1223,17 @@ public static partial class Cfdi33Xslt
 		// handling of a missing value belongs to Opcional, not to this method.
 		if (xPathNavigator.MoveToAttribute(s.GetAtomizedName(127), s.GetAtomizedName(1)))
 		{
-			target.AddClone(xPathNavigator);
-			target = seq;
+			seq.AddClone(xPathNavigator);
 		}
 		Opcional(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
-		XmlQueryNodeSequence target2 = seq2;
 		XPathNavigator xPathNavigator2 = default(XPathNavigator);
 		xPathNavigator2 = SyncToNavigator(xPathNavigator2, navigator);
 		if (xPathNavigator2.MoveToAttribute(s.GetAtomizedName(351), s.GetAtomizedName(1)))
 		{
-			target2.AddClone(xPathNavigator2);
-			target2 = seq2;
+			seq2.AddClone(xPathNavigator2);
 		}
 		Opcional(runtime2, seq2);
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
@@ -1265,7 +1260,6 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void Pago10RetencionesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
 		elementContentIterator.Create(navigator, s.GetAtomizedName(313), s.GetAtomizedName(326));
 		while (elementContentIterator.MoveNext())
@@ -1279,7 +1273,6 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void Pago10TrasladosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
 		elementContentIterator.Create(navigator, s.GetAtomizedName(9), s.GetAtomizedName(326));
 		while (elementContentIterator.MoveNext())
@@ -1294,29 +1287,24 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void Pago10RetencionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
 		XmlQueryNodeSequence seq = default(XmlQueryNodeSequence);
 		seq = XmlQueryNodeSequence.CreateOrReuse(seq);
-		XmlQueryNodeSequence target = seq;
 		XPathNavigator xPathNavigator = default(XPathNavigator);
 		xPathNavigator = SyncToNavigator(xPathNavigator, navigator);
 		if (xPathNavigator.MoveToAttribute(s.GetAtomizedName(23), s.GetAtomizedName(1)))
 		{
-			target.AddClone(xPathNavigator);
-			target = seq;
+			seq.AddClone(xPathNavigator);
 		}
 		Requerido(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
-		XmlQueryNodeSequence target2 = seq2;
 		XPathNavigator xPathNavigator2 = default(XPathNavigator);
 		xPathNavigator2 = SyncToNavigator(xPathNavigator2, navigator);
 		if (xPathNavigator2.MoveToAttribute(s.GetAtomizedName(21), s.GetAtomizedName(1)))
 		{
-			target2.AddClone(xPathNavigator2);
-			target2 = seq2;
+			seq2.AddClone(xPathNavigator2);
 		}
 		Requerido(runtime2, seq2);
 	}
@@ -1327,53 +1315,44 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void Pago10TrasladoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
 		XmlQueryNodeSequence seq = default(XmlQueryNodeSequence);
 		seq = XmlQueryNodeSequence.CreateOrReuse(seq);
-		XmlQueryNodeSequence target = seq;
 		XPathNavigator xPathNavigator = default(XPathNavigator);
 		xPathNavigator = SyncToNavigator(xPathNavigator, navigator);
 		if (xPathNavigator.MoveToAttribute(s.GetAtomizedName(23), s.GetAtomizedName(1)))
 		{
-			target.AddClone(xPathNavigator);
-			target = seq;
+			seq.AddClone(xPathNavigator);
 		}
 		Requerido(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
-		XmlQueryNodeSequence target2 = seq2;
 		XPathNavigator xPathNavigator2 = default(XPathNavigator);
 		xPathNavigator2 = SyncToNavigator(xPathNavigator2, navigator);
 		if (xPathNavigator2.MoveToAttribute(s.GetAtomizedName(352), s.GetAtomizedName(1)))
 		{
-			target2.AddClone(xPathNavigator2);
-			target2 = seq2;
+			seq2.AddClone(xPathNavigator2);
 		}
 		Requerido(runtime2, seq2);
 		XmlQueryRuntime runtime3 = s;
 		XmlQueryNodeSequence seq3 = default(XmlQueryNodeSequence);
 		seq3 = XmlQueryNodeSequence.CreateOrReuse(seq3);
-		XmlQueryNodeSequence target3 = seq3;
 		XPathNavigator xPathNavigator3 = default(XPathNavigator);
 		xPathNavigator3 = SyncToNavigator(xPathNavigator3, navigator);
 		if (xPathNavigator3.MoveToAttribute(s.GetAtomizedName(353), s.GetAtomizedName(1)))
 		{
-			target3.AddClone(xPathNavigator3);
-			target3 = seq3;
+			seq3.AddClone(xPathNavigator3);
 		}
 		Requerido(runtime3, seq3);
 		XmlQueryRuntime runtime4 = s;
 		XmlQueryNodeSequence seq4 = default(XmlQueryNodeSequence);
 		seq4 = XmlQueryNodeSequence.CreateOrReuse(seq4);
-		XmlQueryNodeSequence target4 = seq4;
 		XPathNavigator xPathNavigator4 = default(XPathNavigator);
 		xPathNavigator4 = SyncToNavigator(xPathNavigator4, navigator);
 		if (xPathNavigator4.MoveToAttribute(s.GetAtomizedName(21), s.GetAtomizedName(1)))
 		{
-			target4.AddClone(xPathNavigator4);
-			target4 = seq4;
+			seq4.AddClone(xPathNavigator4);
 		}
 		Requerido(runtime4, seq4);
 	}
@@ -1384,17 +1363,14 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void DetallistaDetallistaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
 		XmlQueryNodeSequence seq = default(XmlQueryNodeSequence);
 		seq = XmlQueryNodeSequence.CreateOrReuse(seq);
-		XmlQueryNodeSequence target = seq;
 		XPathNavigator xPathNavigator = default(XPathNavigator);
 		xPathNavigator = SyncToNavigator(xPathNavigator, navigator);
 		if (xPathNavigator.MoveToAttribute(s.GetAtomizedName(354), s.GetAtomizedName(1)))
 		{
-			target.AddClone(xPathNavigator);
-			target = seq;
+			seq.AddClone(xPathNavigator);
 		}
 		Requerido(runtime, seq);
 		// This sequence is reused for every grandchild. CreateOrReuse with a node resets it to
@@ -1421,7 +1397,6 @@ public static partial class Cfdi33Xslt
 		XmlQueryRuntime runtime3 = s;
 		XmlQueryNodeSequence seq3 = default(XmlQueryNodeSequence);
 		seq3 = XmlQueryNodeSequence.CreateOrReuse(seq3);
-		XmlQueryNodeSequence target3 = seq3;
 		ElementContentIterator elementContentIterator3 = default(ElementContentIterator);
 		// The same children are walked a second time for a different grandchild name. Folding this
 		// into the first loop would interleave the two kinds of value and change the string.
@@ -1432,17 +1407,13 @@ public static partial class Cfdi33Xslt
 			elementContentIterator4.Create(elementContentIterator3.Current, s.GetAtomizedName(358), s.GetAtomizedName(356));
 			while (elementContentIterator4.MoveNext())
 			{
-				target3.AddClone(elementContentIterator4.Current);
-				// The reassignment keeps target pointing at seq. After the first AddClone, both
-				// refer to the same reused sequence.
-				target3 = seq3;
+				seq3.AddClone(elementContentIterator4.Current);
 			}
 		}
 		Opcional(runtime3, seq3);
 		XmlQueryRuntime runtime4 = s;
 		XmlQueryNodeSequence seq4 = default(XmlQueryNodeSequence);
 		seq4 = XmlQueryNodeSequence.CreateOrReuse(seq4);
-		XmlQueryNodeSequence target4 = seq4;
 		ElementContentIterator elementContentIterator5 = default(ElementContentIterator);
 		// Everything matching under this child name is collected before one call to Requerido. With
 		// several children, all their values go to Requerido as one sequence.
@@ -1453,15 +1424,13 @@ public static partial class Cfdi33Xslt
 			elementContentIterator6.Create(elementContentIterator5.Current, s.GetAtomizedName(360), s.GetAtomizedName(356));
 			while (elementContentIterator6.MoveNext())
 			{
-				target4.AddClone(elementContentIterator6.Current);
-				target4 = seq4;
+				seq4.AddClone(elementContentIterator6.Current);
 			}
 		}
 		Requerido(runtime4, seq4);
 		XmlQueryRuntime runtime5 = s;
 		XmlQueryNodeSequence seq5 = default(XmlQueryNodeSequence);
 		seq5 = XmlQueryNodeSequence.CreateOrReuse(seq5);
-		XmlQueryNodeSequence target5 = seq5;
 		ElementContentIterator elementContentIterator7 = default(ElementContentIterator);
 		// This child name is scanned twice, by this pass and the next, for two different
 		// grandchild names. The second scan begins only after the first one has been handed to Requerido.
@@ -1472,15 +1441,13 @@ public static partial class Cfdi33Xslt
 			elementContentIterator8.Create(elementContentIterator7.Current, s.GetAtomizedName(360), s.GetAtomizedName(356));
 			while (elementContentIterator8.MoveNext())
 			{
-				target5.AddClone(elementContentIterator8.Current);
-				target5 = seq5;
+				seq5.AddClone(elementContentIterator8.Current);
 			}
 		}
 		Requerido(runtime5, seq5);
 		XmlQueryRuntime runtime6 = s;
 		XmlQueryNodeSequence seq6 = default(XmlQueryNodeSequence);
 		seq6 = XmlQueryNodeSequence.CreateOrReuse(seq6);
-		XmlQueryNodeSequence target6 = seq6;
 		ElementContentIterator elementContentIterator9 = default(ElementContentIterator);
 		// This is the second pass over the same children as the block above. It adds nothing to
 		// that block's sequence, because each pass owns its own seq.
@@ -1491,15 +1458,13 @@ public static partial class Cfdi33Xslt
 			elementContentIterator10.Create(elementContentIterator9.Current, s.GetAtomizedName(362), s.GetAtomizedName(356));
 			while (elementContentIterator10.MoveNext())
 			{
-				target6.AddClone(elementContentIterator10.Current);
-				target6 = seq6;
+				seq6.AddClone(elementContentIterator10.Current);
 			}
 		}
 		Requerido(runtime6, seq6);
 		XmlQueryRuntime runtime7 = s;
 		XmlQueryNodeSequence seq7 = default(XmlQueryNodeSequence);
 		seq7 = XmlQueryNodeSequence.CreateOrReuse(seq7);
-		XmlQueryNodeSequence target7 = seq7;
 		ElementContentIterator elementContentIterator11 = default(ElementContentIterator);
 		elementContentIterator11.Create(navigator, s.GetAtomizedName(363), s.GetAtomizedName(356));
 		while (elementContentIterator11.MoveNext())
@@ -1508,8 +1473,7 @@ public static partial class Cfdi33Xslt
 			elementContentIterator12.Create(elementContentIterator11.Current, s.GetAtomizedName(364), s.GetAtomizedName(356));
 			while (elementContentIterator12.MoveNext())
 			{
-				target7.AddClone(elementContentIterator12.Current);
-				target7 = seq7;
+				seq7.AddClone(elementContentIterator12.Current);
 			}
 		}
 		Requerido(runtime7, seq7);
@@ -1579,31 +1543,26 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void CfdiComprobanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
 		XmlQueryNodeSequence seq = default(XmlQueryNodeSequence);
 		seq = XmlQueryNodeSequence.CreateOrReuse(seq);
-		XmlQueryNodeSequence target = seq;
 		XPathNavigator xPathNavigator = default(XPathNavigator);
 		xPathNavigator = SyncToNavigator(xPathNavigator, navigator);
 		// Each attribute gets its own fresh sequence and its own call. A missing attribute
 		// produces an empty sequence and never shifts the later fields.
 		if (xPathNavigator.MoveToAttribute(s.GetAtomizedName(0), s.GetAtomizedName(1)))
 		{
-			target.AddClone(xPathNavigator);
-			target = seq;
+			seq.AddClone(xPathNavigator);
 		}
 		Requerido(runtime, seq);
 		XmlQueryRuntime runtime2 = s;
 		XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 		seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
-		XmlQueryNodeSequence target2 = seq2;
 		XPathNavigator xPathNavigator2 = default(XPathNavigator);
 		xPathNavigator2 = SyncToNavigator(xPathNavigator2, navigator);
 		if (xPathNavigator2.MoveToAttribute(s.GetAtomizedName(257), s.GetAtomizedName(1)))
 		{
-			target2.AddClone(xPathNavigator2);
-			target2 = seq2;
+			seq2.AddClone(xPathNavigator2);
 		}
 		// The alternation between Requerido and Opcional below is deliberate for each attribute. Swapping the
 		// helper for one attribute changes how its value, or its absence, appears in the string.
@@ -1611,169 +1570,141 @@ public static partial class Cfdi33Xslt
 		XmlQueryRuntime runtime3 = s;
 		XmlQueryNodeSequence seq3 = default(XmlQueryNodeSequence);
 		seq3 = XmlQueryNodeSequence.CreateOrReuse(seq3);
-		XmlQueryNodeSequence target3 = seq3;
 		XPathNavigator xPathNavigator3 = default(XPathNavigator);
 		xPathNavigator3 = SyncToNavigator(xPathNavigator3, navigator);
 		if (xPathNavigator3.MoveToAttribute(s.GetAtomizedName(142), s.GetAtomizedName(1)))
 		{
-			target3.AddClone(xPathNavigator3);
-			target3 = seq3;
+			seq3.AddClone(xPathNavigator3);
 		}
 		Opcional(runtime3, seq3);
 		XmlQueryRuntime runtime4 = s;
 		XmlQueryNodeSequence seq4 = default(XmlQueryNodeSequence);
 		seq4 = XmlQueryNodeSequence.CreateOrReuse(seq4);
-		XmlQueryNodeSequence target4 = seq4;
 		XPathNavigator xPathNavigator4 = default(XPathNavigator);
 		xPathNavigator4 = SyncToNavigator(xPathNavigator4, navigator);
 		if (xPathNavigator4.MoveToAttribute(s.GetAtomizedName(11), s.GetAtomizedName(1)))
 		{
-			target4.AddClone(xPathNavigator4);
-			target4 = seq4;
+			seq4.AddClone(xPathNavigator4);
 		}
 		Requerido(runtime4, seq4);
 		XmlQueryRuntime runtime5 = s;
 		XmlQueryNodeSequence seq5 = default(XmlQueryNodeSequence);
 		seq5 = XmlQueryNodeSequence.CreateOrReuse(seq5);
-		XmlQueryNodeSequence target5 = seq5;
 		XPathNavigator xPathNavigator5 = default(XPathNavigator);
 		xPathNavigator5 = SyncToNavigator(xPathNavigator5, navigator);
 		if (xPathNavigator5.MoveToAttribute(s.GetAtomizedName(369), s.GetAtomizedName(1)))
 		{
-			target5.AddClone(xPathNavigator5);
-			target5 = seq5;
+			seq5.AddClone(xPathNavigator5);
 		}
 		Opcional(runtime5, seq5);
 		XmlQueryRuntime runtime6 = s;
 		XmlQueryNodeSequence seq6 = default(XmlQueryNodeSequence);
 		seq6 = XmlQueryNodeSequence.CreateOrReuse(seq6);
-		XmlQueryNodeSequence target6 = seq6;
 		XPathNavigator xPathNavigator6 = default(XPathNavigator);
 		xPathNavigator6 = SyncToNavigator(xPathNavigator6, navigator);
 		if (xPathNavigator6.MoveToAttribute(s.GetAtomizedName(370), s.GetAtomizedName(1)))
 		{
-			target6.AddClone(xPathNavigator6);
-			target6 = seq6;
+			seq6.AddClone(xPathNavigator6);
 		}
 		Requerido(runtime6, seq6);
 		XmlQueryRuntime runtime7 = s;
 		XmlQueryNodeSequence seq7 = default(XmlQueryNodeSequence);
 		seq7 = XmlQueryNodeSequence.CreateOrReuse(seq7);
-		XmlQueryNodeSequence target7 = seq7;
 		XPathNavigator xPathNavigator7 = default(XPathNavigator);
 		xPathNavigator7 = SyncToNavigator(xPathNavigator7, navigator);
 		if (xPathNavigator7.MoveToAttribute(s.GetAtomizedName(371), s.GetAtomizedName(1)))
 		{
-			target7.AddClone(xPathNavigator7);
-			target7 = seq7;
+			seq7.AddClone(xPathNavigator7);
 		}
 		Opcional(runtime7, seq7);
 		XmlQueryRuntime runtime8 = s;
 		XmlQueryNodeSequence seq8 = default(XmlQueryNodeSequence);
 		seq8 = XmlQueryNodeSequence.CreateOrReuse(seq8);
-		XmlQueryNodeSequence target8 = seq8;
 		XPathNavigator xPathNavigator8 = default(XPathNavigator);
 		xPathNavigator8 = SyncToNavigator(xPathNavigator8, navigator);
 		if (xPathNavigator8.MoveToAttribute(s.GetAtomizedName(4), s.GetAtomizedName(1)))
 		{
-			target8.AddClone(xPathNavigator8);
-			target8 = seq8;
+			seq8.AddClone(xPathNavigator8);
 		}
 		Requerido(runtime8, seq8);
 		XmlQueryRuntime runtime9 = s;
 		XmlQueryNodeSequence seq9 = default(XmlQueryNodeSequence);
 		seq9 = XmlQueryNodeSequence.CreateOrReuse(seq9);
-		XmlQueryNodeSequence target9 = seq9;
 		XPathNavigator xPathNavigator9 = default(XPathNavigator);
 		xPathNavigator9 = SyncToNavigator(xPathNavigator9, navigator);
 		if (xPathNavigator9.MoveToAttribute(s.GetAtomizedName(372), s.GetAtomizedName(1)))
 		{
-			target9.AddClone(xPathNavigator9);
-			target9 = seq9;
+			seq9.AddClone(xPathNavigator9);
 		}
 		Opcional(runtime9, seq9);
 		XmlQueryRuntime runtime10 = s;
 		XmlQueryNodeSequence seq10 = default(XmlQueryNodeSequence);
 		seq10 = XmlQueryNodeSequence.CreateOrReuse(seq10);
-		XmlQueryNodeSequence target10 = seq10;
 		XPathNavigator xPathNavigator10 = default(XPathNavigator);
 		xPathNavigator10 = SyncToNavigator(xPathNavigator10, navigator);
 		if (xPathNavigator10.MoveToAttribute(s.GetAtomizedName(373), s.GetAtomizedName(1)))
 		{
-			target10.AddClone(xPathNavigator10);
-			target10 = seq10;
+			seq10.AddClone(xPathNavigator10);
 		}
 		Requerido(runtime10, seq10);
 		XmlQueryRuntime runtime11 = s;
 		XmlQueryNodeSequence seq11 = default(XmlQueryNodeSequence);
 		seq11 = XmlQueryNodeSequence.CreateOrReuse(seq11);
-		XmlQueryNodeSequence target11 = seq11;
 		XPathNavigator xPathNavigator11 = default(XPathNavigator);
 		xPathNavigator11 = SyncToNavigator(xPathNavigator11, navigator);
 		if (xPathNavigator11.MoveToAttribute(s.GetAtomizedName(374), s.GetAtomizedName(1)))
 		{
-			target11.AddClone(xPathNavigator11);
-			target11 = seq11;
+			seq11.AddClone(xPathNavigator11);
 		}
 		Opcional(runtime11, seq11);
 		XmlQueryRuntime runtime12 = s;
 		XmlQueryNodeSequence seq12 = default(XmlQueryNodeSequence);
 		seq12 = XmlQueryNodeSequence.CreateOrReuse(seq12);
-		XmlQueryNodeSequence target12 = seq12;
 		XPathNavigator xPathNavigator12 = default(XPathNavigator);
 		xPathNavigator12 = SyncToNavigator(xPathNavigator12, navigator);
 		if (xPathNavigator12.MoveToAttribute(s.GetAtomizedName(5), s.GetAtomizedName(1)))
 		{
-			target12.AddClone(xPathNavigator12);
-			target12 = seq12;
+			seq12.AddClone(xPathNavigator12);
 		}
 		Requerido(runtime12, seq12);
 		XmlQueryRuntime runtime13 = s;
 		XmlQueryNodeSequence seq13 = default(XmlQueryNodeSequence);
 		seq13 = XmlQueryNodeSequence.CreateOrReuse(seq13);
-		XmlQueryNodeSequence target13 = seq13;
 		XPathNavigator xPathNavigator13 = default(XPathNavigator);
 		xPathNavigator13 = SyncToNavigator(xPathNavigator13, navigator);
 		if (xPathNavigator13.MoveToAttribute(s.GetAtomizedName(375), s.GetAtomizedName(1)))
 		{
-			target13.AddClone(xPathNavigator13);
-			target13 = seq13;
+			seq13.AddClone(xPathNavigator13);
 		}
 		Requerido(runtime13, seq13);
 		XmlQueryRuntime runtime14 = s;
 		XmlQueryNodeSequence seq14 = default(XmlQueryNodeSequence);
 		seq14 = XmlQueryNodeSequence.CreateOrReuse(seq14);
-		XmlQueryNodeSequence target14 = seq14;
 		XPathNavigator xPathNavigator14 = default(XPathNavigator);
 		xPathNavigator14 = SyncToNavigator(xPathNavigator14, navigator);
 		if (xPathNavigator14.MoveToAttribute(s.GetAtomizedName(376), s.GetAtomizedName(1)))
 		{
-			target14.AddClone(xPathNavigator14);
-			target14 = seq14;
+			seq14.AddClone(xPathNavigator14);
 		}
 		Opcional(runtime14, seq14);
 		XmlQueryRuntime runtime15 = s;
 		XmlQueryNodeSequence seq15 = default(XmlQueryNodeSequence);
 		seq15 = XmlQueryNodeSequence.CreateOrReuse(seq15);
-		XmlQueryNodeSequence target15 = seq15;
 		XPathNavigator xPathNavigator15 = default(XPathNavigator);
 		xPathNavigator15 = SyncToNavigator(xPathNavigator15, navigator);
 		if (xPathNavigator15.MoveToAttribute(s.GetAtomizedName(377), s.GetAtomizedName(1)))
 		{
-			target15.AddClone(xPathNavigator15);
-			target15 = seq15;
+			seq15.AddClone(xPathNavigator15);
 		}
 		Requerido(runtime15, seq15);
 		XmlQueryRuntime runtime16 = s;
 		XmlQueryNodeSequence seq16 = default(XmlQueryNodeSequence);
 		seq16 = XmlQueryNodeSequence.CreateOrReuse(seq16);
-		XmlQueryNodeSequence target16 = seq16;
 		XPathNavigator xPathNavigator16 = default(XPathNavigator);
 		xPathNavigator16 = SyncToNavigator(xPathNavigator16, navigator);
 		if (xPathNavigator16.MoveToAttribute(s.GetAtomizedName(378), s.GetAtomizedName(1)))
 		{
-			target16.AddClone(xPathNavigator16);
-			target16 = seq16;
+			seq16.AddClone(xPathNavigator16);
 		}
 		Opcional(runtime16, seq16);
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
@@ -1826,17 +1757,14 @@ public static partial class Cfdi33Xslt
 	/// </summary>
 	private static void CfdiCfdiRelacionadosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
-		XmlQueryOutput output = s.Output;
 		XmlQueryRuntime runtime = s;
 		XmlQueryNodeSequence seq = default(XmlQueryNodeSequence);
 		seq = XmlQueryNodeSequence.CreateOrReuse(seq);
-		XmlQueryNodeSequence target = seq;
 		XPathNavigator xPathNavigator = default(XPathNavigator);
 		xPathNavigator = SyncToNavigator(xPathNavigator, navigator);
 		if (xPathNavigator.MoveToAttribute(s.GetAtomizedName(381), s.GetAtomizedName(1)))
 		{
-			target.AddClone(xPathNavigator);
-			target = seq;
+			seq.AddClone(xPathNavigator);
 		}
 		Requerido(runtime, seq);
 		ElementContentIterator elementContentIterator = default(ElementContentIterator);
@@ -1848,7 +1776,6 @@ public static partial class Cfdi33Xslt
 			XmlQueryRuntime runtime2 = s;
 			XmlQueryNodeSequence seq2 = default(XmlQueryNodeSequence);
 			seq2 = XmlQueryNodeSequence.CreateOrReuse(seq2);
-			XmlQueryNodeSequence target2 = seq2;
 			XPathNavigator xPathNavigator2 = default(XPathNavigator);
 			// The navigator is synced to the current child and not to the parent. The attribute is
 			// read from each child, and the iterator position is left unchanged.
@@ -1857,8 +1784,7 @@ public static partial class Cfdi33Xslt
 			// then makes exactly one call.
 			if (xPathNavigator2.MoveToAttribute(s.GetAtomizedName(383), s.GetAtomizedName(1)))
 			{
-				target2.AddClone(xPathNavigator2);
-				target2 = seq2;
+				seq2.AddClone(xPathNavigator2);
 			}
 			Requerido(runtime2, seq2);
 		}
