@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.Xsl.Runtime;
@@ -2003,7 +2004,7 @@ public static partial class Cfdi33Xslt
 		runtime.Output.WriteEndRoot();
 	}
 
-	private static Type[] ebTypes = new Type[0];
+	private static Type[] ebTypes = Type.EmptyTypes;
 
 	private static byte[] staticData = StaticData();
 
@@ -2100,9 +2101,9 @@ public static partial class Cfdi33Xslt
 		// Encoding, declaration, new lines, indenting, attributes on new lines, closing, conformance,
 		// character checks, method, CDATA sections, their merging, media type, doctypes, standalone,
 		// automatic declaration, read-only.
-		writer.Write(65001);
+		writer.Write(Encoding.UTF8.CodePage);
 		writer.Write(false);
-		writer.Write((sbyte)1);
+		writer.Write((sbyte)NewLineHandling.Entitize);
 		writer.Write(true);
 		writer.Write("\n");
 		writer.Write((sbyte)0);
@@ -2110,9 +2111,9 @@ public static partial class Cfdi33Xslt
 		writer.Write("  ");
 		writer.Write(false);
 		writer.Write(false);
-		writer.Write((sbyte)0);
+		writer.Write((sbyte)ConformanceLevel.Auto);
 		writer.Write(true);
-		writer.Write((sbyte)2);
+		writer.Write((sbyte)XmlOutputMethod.Text);
 		writer.Write(0);
 		writer.Write(true);
 		writer.Write(true);
