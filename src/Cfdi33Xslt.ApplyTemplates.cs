@@ -474,7 +474,7 @@ public static partial class Cfdi33Xslt {
                 DivisasDivisasTemplate(runtime, node);
                 return;
             case 7:
-                ImplocalImpuestosLocalesTemplate(runtime, node);
+                ImpLocalImpuestosLocalesTemplate(runtime, node);
                 return;
             case 8:
                 LeyendasFiscLeyendasFiscalesTemplate(runtime, node);
@@ -549,10 +549,10 @@ public static partial class Cfdi33Xslt {
                 Nomina12IncapacidadTemplate(runtime, node);
                 return;
             case 32:
-                RegistrofiscalCFDIRegistroFiscalTemplate(runtime, node);
+                RegistroFiscalCFDIRegistroFiscalTemplate(runtime, node);
                 return;
             case 33:
-                PagoenespeciePagoEnEspecieTemplate(runtime, node);
+                PagoEnEspeciePagoEnEspecieTemplate(runtime, node);
                 return;
             case 34:
                 AerolineasAerolineasTemplate(runtime, node);
@@ -564,79 +564,79 @@ public static partial class Cfdi33Xslt {
                 AerolineasCargoTemplate(runtime, node);
                 return;
             case 37:
-                ValesdedespensaValesDeDespensaTemplate(runtime, node);
+                ValesDeDespensaValesDeDespensaTemplate(runtime, node);
                 return;
             case 38:
-                ValesdedespensaConceptosTemplate(runtime, node);
+                ValesDeDespensaConceptosTemplate(runtime, node);
                 return;
             case 39:
-                ValesdedespensaConceptoTemplate(runtime, node);
+                ValesDeDespensaConceptoTemplate(runtime, node);
                 return;
             case 40:
-                ConsumodecombustiblesConsumoDeCombustiblesTemplate(runtime, node);
+                ConsumoDeCombustiblesConsumoDeCombustiblesTemplate(runtime, node);
                 return;
             case 41:
-                ConsumodecombustiblesConceptosTemplate(runtime, node);
+                ConsumoDeCombustiblesConceptosTemplate(runtime, node);
                 return;
             case 42:
-                ConsumodecombustiblesConceptoConsumoDeCombustiblesTemplate(runtime, node);
+                ConsumoDeCombustiblesConceptoConsumoDeCombustiblesTemplate(runtime, node);
                 return;
             case 43:
-                ConsumodecombustiblesDeterminadosTemplate(runtime, node);
+                ConsumoDeCombustiblesDeterminadosTemplate(runtime, node);
                 return;
             case 44:
-                ConsumodecombustiblesDeterminadoTemplate(runtime, node);
+                ConsumoDeCombustiblesDeterminadoTemplate(runtime, node);
                 return;
             case 45:
-                NotariospublicosNotariosPublicosTemplate(runtime, node);
+                NotariosPublicosNotariosPublicosTemplate(runtime, node);
                 return;
             case 46:
-                NotariospublicosDescInmueblesTemplate(runtime, node);
+                NotariosPublicosDescInmueblesTemplate(runtime, node);
                 return;
             case 47:
-                NotariospublicosDescInmuebleTemplate(runtime, node);
+                NotariosPublicosDescInmuebleTemplate(runtime, node);
                 return;
             case 48:
-                NotariospublicosDatosOperacionTemplate(runtime, node);
+                NotariosPublicosDatosOperacionTemplate(runtime, node);
                 return;
             case 49:
-                NotariospublicosDatosNotarioTemplate(runtime, node);
+                NotariosPublicosDatosNotarioTemplate(runtime, node);
                 return;
             case 50:
-                NotariospublicosDatosEnajenanteTemplate(runtime, node);
+                NotariosPublicosDatosEnajenanteTemplate(runtime, node);
                 return;
             case 51:
-                NotariospublicosDatosUnEnajenanteTemplate(runtime, node);
+                NotariosPublicosDatosUnEnajenanteTemplate(runtime, node);
                 return;
             case 52:
-                NotariospublicosDatosEnajenantesCopSCTemplate(runtime, node);
+                NotariosPublicosDatosEnajenantesCopSCTemplate(runtime, node);
                 return;
             case 53:
-                NotariospublicosDatosEnajenanteCopSCTemplate(runtime, node);
+                NotariosPublicosDatosEnajenanteCopSCTemplate(runtime, node);
                 return;
             case 54:
-                NotariospublicosDatosAdquirienteTemplate(runtime, node);
+                NotariosPublicosDatosAdquirienteTemplate(runtime, node);
                 return;
             case 55:
-                NotariospublicosDatosUnAdquirienteTemplate(runtime, node);
+                NotariosPublicosDatosUnAdquirienteTemplate(runtime, node);
                 return;
             case 56:
-                NotariospublicosDatosAdquirientesCopSCTemplate(runtime, node);
+                NotariosPublicosDatosAdquirientesCopSCTemplate(runtime, node);
                 return;
             case 57:
-                NotariospublicosDatosAdquirienteCopSCTemplate(runtime, node);
+                NotariosPublicosDatosAdquirienteCopSCTemplate(runtime, node);
                 return;
             case 58:
-                VehiculousadoVehiculoUsadoTemplate(runtime, node);
+                VehiculoUsadoVehiculoUsadoTemplate(runtime, node);
                 return;
             case 59:
-                VehiculousadoInformacionAduaneraTemplate(runtime, node);
+                VehiculoUsadoInformacionAduaneraTemplate(runtime, node);
                 return;
             case 60:
-                ServicioparcialParcialesconstruccionTemplate(runtime, node);
+                ServicioParcialParcialesconstruccionTemplate(runtime, node);
                 return;
             case 61:
-                ServicioparcialInmuebleTemplate(runtime, node);
+                ServicioParcialInmuebleTemplate(runtime, node);
                 return;
             case 62:
                 DecretoRenovacionysustitucionvehiculosTemplate(runtime, node);
@@ -666,7 +666,7 @@ public static partial class Cfdi33Xslt {
                 DestruccionInformacionAduaneraTemplate(runtime, node);
                 return;
             case 71:
-                ObrasarteObrasarteantiguedadesTemplate(runtime, node);
+                ObrasArteObrasarteantiguedadesTemplate(runtime, node);
                 return;
             case 72:
                 Cce11ComercioExteriorTemplate(runtime, node);
@@ -708,10 +708,10 @@ public static partial class Cfdi33Xslt {
                 IeduInstEducativasTemplate(runtime, node);
                 return;
             case 85:
-                VentavehiculosVentaVehiculosTemplate(runtime, node);
+                VentaVehiculosVentaVehiculosTemplate(runtime, node);
                 return;
             case 86:
-                VentavehiculosInformacionAduaneraTemplate(runtime, node);
+                VentaVehiculosInformacionAduaneraTemplate(runtime, node);
                 return;
             case 87:
                 TercerosPorCuentadeTercerosTemplate(runtime, node);
@@ -795,7 +795,7 @@ public static partial class Cfdi33Xslt {
                 CfdiImpuestosTemplate(runtime, node);
                 return;
             case 114:
-                VehiculousadoRootTemplate(runtime, node);
+                VehiculoUsadoRootTemplate(runtime, node);
                 return;
             case 115:
                 RootTemplate(runtime, node);

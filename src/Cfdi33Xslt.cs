@@ -98,7 +98,7 @@ public static partial class Cfdi33Xslt
 	/// implocal:ImpuestosLocales: version, TotaldeRetenciones, TotaldeTraslados, then the fields of its
 	/// RetencionesLocales and TrasladosLocales.
 	/// </summary>
-	private static void ImplocalImpuestosLocalesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ImpLocalImpuestosLocalesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 30));
@@ -409,7 +409,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// registrofiscal:CFDIRegistroFiscal: Version, Folio.
 	/// </summary>
-	private static void RegistrofiscalCFDIRegistroFiscalTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void RegistroFiscalCFDIRegistroFiscalTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 142));
@@ -418,7 +418,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// pagoenespecie:PagoEnEspecie: Version to PzaArtDim, 7 fields.
 	/// </summary>
-	private static void PagoenespeciePagoEnEspecieTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void PagoEnEspeciePagoEnEspecieTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 143));
@@ -461,7 +461,7 @@ public static partial class Cfdi33Xslt
 	/// valesdedespensa:ValesDeDespensa: version, tipoOperacion, registroPatronal, numeroDeCuenta,
 	/// total, then its Conceptos.
 	/// </summary>
-	private static void ValesdedespensaValesDeDespensaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ValesDeDespensaValesDeDespensaTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 29));
@@ -474,7 +474,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// valesdedespensa:Conceptos: its Concepto.
 	/// </summary>
-	private static void ValesdedespensaConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ValesDeDespensaConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 158, 108));
 	}
@@ -482,7 +482,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// valesdedespensa:Concepto: identificador to importe, 7 fields.
 	/// </summary>
-	private static void ValesdedespensaConceptoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ValesDeDespensaConceptoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 159));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -497,7 +497,7 @@ public static partial class Cfdi33Xslt
 	/// consumodecombustibles:ConsumoDeCombustibles: version, tipoOperacion, numeroDeCuenta, subTotal,
 	/// total, then its Conceptos.
 	/// </summary>
-	private static void ConsumodecombustiblesConsumoDeCombustiblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumoDeCombustiblesConsumoDeCombustiblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 29));
@@ -510,7 +510,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// consumodecombustibles:Conceptos: its ConceptoConsumoDeCombustibles.
 	/// </summary>
-	private static void ConsumodecombustiblesConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumoDeCombustiblesConceptosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 167, 168));
 	}
@@ -519,7 +519,7 @@ public static partial class Cfdi33Xslt
 	/// consumodecombustibles:ConceptoConsumoDeCombustibles: identificador to importe, 9 fields, then
 	/// its Determinados.
 	/// </summary>
-	private static void ConsumodecombustiblesConceptoConsumoDeCombustiblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumoDeCombustiblesConceptoConsumoDeCombustiblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 159));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -536,7 +536,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// consumodecombustibles:Determinados: its Determinado.
 	/// </summary>
-	private static void ConsumodecombustiblesDeterminadosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumoDeCombustiblesDeterminadosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 167, 175));
 	}
@@ -544,7 +544,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// consumodecombustibles:Determinado: impuesto, tasa, importe.
 	/// </summary>
-	private static void ConsumodecombustiblesDeterminadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ConsumoDeCombustiblesDeterminadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 176));
 		Requerido(s, Attribute(s, navigator, 177));
@@ -555,7 +555,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:NotariosPublicos: Version, then its DescInmuebles, DatosOperacion,
 	/// DatosNotario, DatosEnajenante and DatosAdquiriente.
 	/// </summary>
-	private static void NotariospublicosNotariosPublicosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosNotariosPublicosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		ApplyTemplates(s, Children(s, navigator, 179, 178));
@@ -568,7 +568,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DescInmuebles: its DescInmueble.
 	/// </summary>
-	private static void NotariospublicosDescInmueblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDescInmueblesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 179, 184));
 	}
@@ -576,7 +576,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DescInmueble: TipoInmueble to CodigoPostal, 11 fields.
 	/// </summary>
-	private static void NotariospublicosDescInmuebleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDescInmuebleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 185));
 		Requerido(s, Attribute(s, navigator, 186));
@@ -595,7 +595,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:DatosOperacion: NumInstrumentoNotarial, FechaInstNotarial, MontoOperacion,
 	/// Subtotal, IVA.
 	/// </summary>
-	private static void NotariospublicosDatosOperacionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosOperacionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 196));
 		Requerido(s, Attribute(s, navigator, 197));
@@ -607,7 +607,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosNotario: CURP, NumNotaria, EntidadFederativa, Adscripcion.
 	/// </summary>
-	private static void NotariospublicosDatosNotarioTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosNotarioTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 201));
 		Requerido(s, Attribute(s, navigator, 202));
@@ -619,7 +619,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:DatosEnajenante: CoproSocConyugalE, then its DatosUnEnajenante and
 	/// DatosEnajenantesCopSC.
 	/// </summary>
-	private static void NotariospublicosDatosEnajenanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosEnajenanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 205));
 		ApplyTemplates(s, Children(s, navigator, 179, 206));
@@ -629,7 +629,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosUnEnajenante: Nombre, ApellidoPaterno, ApellidoMaterno, RFC, CURP.
 	/// </summary>
-	private static void NotariospublicosDatosUnEnajenanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosUnEnajenanteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Requerido(s, Attribute(s, navigator, 209));
@@ -641,7 +641,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosEnajenantesCopSC: its DatosEnajenanteCopSC.
 	/// </summary>
-	private static void NotariospublicosDatosEnajenantesCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosEnajenantesCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 179, 212));
 	}
@@ -649,7 +649,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosEnajenanteCopSC: Nombre to Porcentaje, 6 fields.
 	/// </summary>
-	private static void NotariospublicosDatosEnajenanteCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosEnajenanteCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Opcional(s, Attribute(s, navigator, 209));
@@ -663,7 +663,7 @@ public static partial class Cfdi33Xslt
 	/// notariospublicos:DatosAdquiriente: CoproSocConyugalE, then its DatosUnAdquiriente and
 	/// DatosAdquirientesCopSC.
 	/// </summary>
-	private static void NotariospublicosDatosAdquirienteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosAdquirienteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 205));
 		ApplyTemplates(s, Children(s, navigator, 179, 214));
@@ -673,7 +673,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosUnAdquiriente: Nombre, ApellidoPaterno, ApellidoMaterno, RFC, CURP.
 	/// </summary>
-	private static void NotariospublicosDatosUnAdquirienteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosUnAdquirienteTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Opcional(s, Attribute(s, navigator, 209));
@@ -685,7 +685,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosAdquirientesCopSC: its DatosAdquirienteCopSC.
 	/// </summary>
-	private static void NotariospublicosDatosAdquirientesCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosAdquirientesCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		ApplyTemplates(s, Children(s, navigator, 179, 216));
 	}
@@ -693,7 +693,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// notariospublicos:DatosAdquirienteCopSC: Nombre to Porcentaje, 6 fields.
 	/// </summary>
-	private static void NotariospublicosDatosAdquirienteCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void NotariosPublicosDatosAdquirienteCopSCTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 208));
 		Opcional(s, Attribute(s, navigator, 209));
@@ -706,7 +706,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// vehiculousado:VehiculoUsado: Version to valor, 11 fields, then its InformacionAduanera.
 	/// </summary>
-	private static void VehiculousadoVehiculoUsadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VehiculoUsadoVehiculoUsadoTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 219));
@@ -725,7 +725,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// vehiculousado:InformacionAduanera: numero, fecha, aduana.
 	/// </summary>
-	private static void VehiculousadoInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VehiculoUsadoInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 230));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -735,7 +735,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// servicioparcial:parcialesconstruccion: Version, NumPerLicoAut, then its Inmueble.
 	/// </summary>
-	private static void ServicioparcialParcialesconstruccionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ServicioParcialParcialesconstruccionTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 232));
@@ -745,7 +745,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// servicioparcial:Inmueble: Calle to CodigoPostal, 9 fields.
 	/// </summary>
-	private static void ServicioparcialInmuebleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ServicioParcialInmuebleTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 186));
 		Opcional(s, Attribute(s, navigator, 187));
@@ -890,7 +890,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// obrasarte:obrasarteantiguedades: Version to CaracterísticasDeObraoPieza, 9 fields.
 	/// </summary>
-	private static void ObrasarteObrasarteantiguedadesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void ObrasArteObrasarteantiguedadesTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 0));
 		Requerido(s, Attribute(s, navigator, 262));
@@ -1063,7 +1063,7 @@ public static partial class Cfdi33Xslt
 	/// InformacionAduanera
 	/// at any depth.
 	/// </summary>
-	private static void VentavehiculosVentaVehiculosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VentaVehiculosVentaVehiculosTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 25));
 		Requerido(s, Attribute(s, navigator, 44));
@@ -1075,7 +1075,7 @@ public static partial class Cfdi33Xslt
 	/// <summary>
 	/// ventavehiculos:InformacionAduanera: numero, fecha, aduana.
 	/// </summary>
-	private static void VentavehiculosInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VentaVehiculosInformacionAduaneraTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		Requerido(s, Attribute(s, navigator, 230));
 		Requerido(s, Attribute(s, navigator, 160));
@@ -1910,7 +1910,7 @@ public static partial class Cfdi33Xslt
 	/// Applies templates to the vehiculousado document element, between the framing bars, as
 	/// RootTemplate does for cfdi:Comprobante.
 	/// </summary>
-	private static void VehiculousadoRootTemplate(XmlQueryRuntime s, XPathNavigator navigator)
+	private static void VehiculoUsadoRootTemplate(XmlQueryRuntime s, XPathNavigator navigator)
 	{
 		s.Output.WriteString("|");
 		XPathNavigator root = SyncToNavigator(null, navigator);
